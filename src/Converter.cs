@@ -186,7 +186,7 @@ namespace App
                             InputDialog dialog = new InputDialog();
                             if (dialog.ShowDialog() == DialogResult.OK)
                             {
-                                SelectedFile = dialog.Value();
+                                SelectedFile = dialog.Value;
                             }
                             else
                             {
@@ -214,7 +214,7 @@ namespace App
                         InputDialog dialog = new InputDialog();
                         if (dialog.ShowDialog() == DialogResult.OK)
                         {
-                            SelectedFile = dialog.Value();
+                            SelectedFile = dialog.Value;
                         }
                         else
                         {
@@ -839,6 +839,19 @@ namespace App
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Puts the chain state back to the values below, which an earlier run or batch may have
+        /// changed.
+        /// </summary>
+        internal static void ResetChainState()
+        {
+            CurrentAction = StringTable.GetString2();
+            ShowResult = true;
+            batchIndex = 0;
+            batchPosition = 0;
+            BatchMode = false;
         }
 
         public static string CurrentAction = StringTable.GetString2();
