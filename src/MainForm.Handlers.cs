@@ -182,13 +182,21 @@ namespace App
         }
 
         /// <summary>
-        /// Opens a folder, file or link with the desktop's opener.
+        /// Opens a folder, file or link with the desktop's opener. Mono's shell execute does not
+        /// reach the opener, so on Unix it is called by name.
         /// </summary>
         private static void Open(string target)
         {
             try
             {
-                Process.Start(target);
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                {
+                    Process.Start("xdg-open", "\"" + target + "\"");
+                }
+                else
+                {
+                    Process.Start(target);
+                }
             }
             catch (Exception ex)
             {
