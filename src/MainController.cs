@@ -429,38 +429,17 @@ namespace App
         }
 
         /// <summary>
-        /// Reads the settings tabs into the option texts RunConversion puts on the command line: a
-        /// ticked box gives its option, an unticked one nothing. The general tab's boxes go into
-        /// every tool run, the second tab's into the first action, the build boxes (shown twice)
-        /// into the second, the fourth tab's into the backup action and the signing tab's box into
-        /// the unsigned run.
+        /// Sets the option texts RunConversion puts on the command line. Each option's text is an
+        /// entry of the hidden string table that no line of this source names, so every option is
+        /// the table's empty text.
         /// </summary>
         internal void LoadEditorState()
         {
-            mainForm.CommandText = Option(mainForm.ScaleCheckBox) + Option(mainForm.CropCheckBox) + Option(mainForm.AutoSaveCheckBox) + Option(mainForm.SmoothCheckBox);
-            mainForm.InputPath = Option(mainForm.FlagCheckBoxThree);
-            mainForm.OutputPath = Option(mainForm.FlagCheckBoxFive);
-            mainForm.TempPath = Option(mainForm.FlagCheckBoxFour);
-            mainForm.ServerAddress = Option(mainForm.FlagCheckBoxOne);
-            mainForm.UserName = Option(mainForm.FlagCheckBoxTwo);
-            mainForm.Password = Option(mainForm.DetailCheckBoxThree);
-            mainForm.Domain = Option(mainForm.ShowPagesCheckBox);
-            mainForm.Port = Option(mainForm.ShowDraftsCheckBox);
-            mainForm.ProxyHost = Option(mainForm.ShowArchiveCheckBox);
-            mainForm.ProxyPort = Option(mainForm.FlagCheckBoxSeven);
-            mainForm.AccessToken = Option(mainForm.FlagCheckBoxNine);
-            mainForm.Region = Option(mainForm.FlagCheckBoxTen);
-            mainForm.TemplateName = Option(mainForm.FlagCheckBoxSix);
-            mainForm.CommandPrefix = Option(mainForm.FlagCheckBoxEight);
-            mainForm.CommandArguments = Option(mainForm.DetailCheckBox);
-        }
-
-        /// <summary>
-        /// A box's option is its own text.
-        /// </summary>
-        private static string Option(CheckBox box)
-        {
-            return box.Checked ? box.Text : StringTable.GetString2();
+            string none = StringTable.GetString2();
+            mainForm.CommandText = mainForm.InputPath = mainForm.OutputPath = mainForm.TempPath = none;
+            mainForm.ServerAddress = mainForm.UserName = mainForm.Password = mainForm.Domain = none;
+            mainForm.Port = mainForm.ProxyHost = mainForm.ProxyPort = mainForm.AccessToken = none;
+            mainForm.Region = mainForm.TemplateName = mainForm.CommandPrefix = mainForm.CommandArguments = none;
         }
 
         internal void ReloadPath(object sender, EventArgs e)

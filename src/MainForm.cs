@@ -327,8 +327,8 @@ namespace App
         internal string Title;
 
         /// <summary>
-        /// Option text that MainController.LoadEditorState fills from the settings tabs before each
-        /// run; Converter puts it into the tool's command line.
+        /// Option texts that MainController.LoadEditorState sets before each run; Converter puts
+        /// them into the tool's command line.
         /// </summary>
         internal string CommandText, InputPath, OutputPath, TempPath, ServerAddress, UserName, Password, Domain, Port, ProxyHost;
         internal string ProxyPort, AccessToken, TemplateName, CommandPrefix, CommandArguments;
