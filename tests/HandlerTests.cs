@@ -117,6 +117,7 @@ namespace App.Tests
                 form.TargetHistoryComboBox.Text = folder;
                 FormHelper.Raise(form.TargetHistoryComboBox, "OnValidated", EventArgs.Empty);
                 Assert.Equal(new object[] { folder }, form.TargetHistoryComboBox.Items.Cast<object>().ToArray());
+                Directory.Delete(folder);
             }
         }
 
@@ -131,6 +132,7 @@ namespace App.Tests
                     Assert.Equal(DragDropEffects.Copy, DragEnter(target, Path.GetTempPath()));
                     Assert.Equal(DragDropEffects.None, DragEnter(target, file));
                 }
+                File.Delete(file);
             }
         }
 
