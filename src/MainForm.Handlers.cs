@@ -97,9 +97,9 @@ namespace App
         // Header labels that show a setting's value.
         private void OnEditorA(object sender, EventArgs e) { PreviewLabelTwo.Text = EncodingComboBox.Text; }
         private void SyncLimitLabel(object sender, EventArgs e) { LimitValueLabel.Text = LimitSpinner.Value.ToString(); }
-        private void SyncLimitLabelAlt(object sender, EventArgs e) { LimitValueLabel.Text = LimitSpinner.Value.ToString(); }
+        private void SyncLimitLabelAlt(object sender, EventArgs e) { SyncLimitLabel(sender, e); }
         private void UpdateStatusText(object sender, EventArgs e) { ReportStatusLabel.Text = ScaleSpinner.Value.ToString(); }
-        private void UpdateStatusTextAlt(object sender, EventArgs e) { ReportStatusLabel.Text = ScaleSpinner.Value.ToString(); }
+        private void UpdateStatusTextAlt(object sender, EventArgs e) { UpdateStatusText(sender, e); }
 
         // Browse buttons fill the box on their row.
         private void OnEditorD(object sender, EventArgs e) { PickFolder(TextBoxOy); }
