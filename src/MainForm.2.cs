@@ -13,7 +13,7 @@ namespace App
         public static Process ShellProcess = new Process();
 
         /// <summary>
-        /// The handlers below only recolour a control on focus or mouse events. Each one sets a
+        /// The handlers below only recolour a control on drag or mouse events. Each one sets a
         /// fixed colour and has no other effect.
         /// </summary>
         private void MainTabEnter(object sender, EventArgs e) { DropTab.BackColor = Color.White; }

@@ -337,6 +337,28 @@ namespace App
         public MainForm()
         {
             InitializeComponent();
+            this.DropTab.DragLeave += this.MainTabEnter;
+            this.HistoryTab.DragLeave += this.SecondTabEnter;
+            this.BrowseButton.DragLeave += this.NavButton1Leave;
+            this.NavButton2.DragLeave += this.NavButton2Leave;
+            this.CopyButtonTwo.DragLeave += this.NavButton3Leave;
+            this.CopyButtonThree.DragLeave += this.NavButton4Leave;
+            this.CopyButtonFive.DragLeave += this.NavButton5Leave;
+            this.CopyButtonFour.DragLeave += this.NavButton6Leave;
+            this.ActionButton.DragLeave += this.ActionButtonLeave;
+            this.HistoryButtonTwo.DragLeave += this.ToolButton2Leave;
+            this.HistoryButtonOne.DragLeave += this.ToolButton1Leave;
+            this.PreviewLinkLabel.MouseEnter += this.TitleLabelEnter;
+            this.PreviewLinkLabel.MouseLeave += this.TitleLabelLeave;
+            this.PreviewLinkLabel.MouseDown += this.TitleLabelMouseDown;
+            this.HeaderPanel.MouseEnter += this.HeaderPanelEnter;
+            this.HeaderPanel.MouseLeave += this.HeaderPanelLeave;
+            this.FooterPanel.MouseEnter += this.FooterPanelEnter;
+            this.FooterPanel.MouseLeave += this.FooterPanelLeave;
+            this.LogPictureSeven.MouseEnter += this.LogoBoxEnter;
+            this.LogPictureSeven.MouseLeave += this.LogoBoxLeave;
+            this.LogPictureSeven.MouseDown += this.LogoBoxMouseDown;
+            this.LogPictureSeven.MouseUp += this.LogoBoxMouseUp;
             this.ProcessingController = new MainFormController(this);
             this.DragDropController = new FormDropHandlers(this);
             this.ImportController = new Converter(this);

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -129,8 +130,8 @@ namespace App.Tests
                 string file = Path.GetTempFileName();
                 foreach (Control target in new Control[] { form.NavButton2, form.CopyButtonFour, form.HistoryButtonOne })
                 {
-                    Assert.Equal(DragDropEffects.Copy, DragEnter(target, Path.GetTempPath()));
-                    Assert.Equal(DragDropEffects.None, DragEnter(target, file));
+                    Assert.Equal(DragDropEffects.Copy, Drag(target, "OnDragEnter", Path.GetTempPath()));
+                    Assert.Equal(DragDropEffects.None, Drag(target, "OnDragEnter", file));
                 }
                 File.Delete(file);
             }
@@ -149,11 +150,32 @@ namespace App.Tests
             }
         }
 
-        private static DragDropEffects DragEnter(Control target, string path)
+        [Fact]
+        public void DragTintClearsOnLeaveAndHoverColourComesAndGoes()
+        {
+            using (MainForm form = FormHelper.Shown())
+            {
+                foreach (Control target in new Control[] { form.NavButton2, form.DropTab })
+                {
+                    Drag(target, "OnDragOver", Path.GetTempPath());
+                    Assert.Equal(Color.PowderBlue, target.BackColor);
+                    FormHelper.Raise(target, "OnDragLeave", EventArgs.Empty);
+                }
+                Assert.Equal(Color.Transparent, form.NavButton2.BackColor);
+                Assert.Equal(Color.White, form.DropTab.BackColor);
+                Color designed = form.HeaderPanel.BackColor;
+                FormHelper.Raise(form.HeaderPanel, "OnMouseEnter", EventArgs.Empty);
+                Assert.NotEqual(designed, form.HeaderPanel.BackColor);
+                FormHelper.Raise(form.HeaderPanel, "OnMouseLeave", EventArgs.Empty);
+                Assert.Equal(designed, form.HeaderPanel.BackColor);
+            }
+        }
+
+        private static DragDropEffects Drag(Control target, string method, string path)
         {
             DataObject data = new DataObject(DataFormats.FileDrop, new[] { path });
             DragEventArgs args = new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.Copy);
-            FormHelper.Raise(target, "OnDragEnter", args);
+            FormHelper.Raise(target, method, args);
             return args.Effect;
         }
     }
