@@ -29,8 +29,11 @@ namespace App
       /// </summary>
       public static Byte[] NewIv()
       {
-         aes.GenerateIV();
-         return aes.IV;
+         lock(aes)
+         {
+            aes.GenerateIV();
+            return aes.IV;
+         }
       }
 
       /// <summary>
@@ -40,14 +43,15 @@ namespace App
       public static Byte[] EncryptBytes(Byte[] data)
       {
          // A fresh IV per call makes equal plaintexts encrypt to different bytes; DecryptBytes
-         // reads it back from the prefix.
-         aes.GenerateIV();
+         // reads it back from the prefix. The IV is kept here, not read back from the shared
+         // instance, which another thread's call may have changed meanwhile.
+         Byte[] iv = NewIv();
          Byte[] result;
-         using(ICryptoTransform encryptor = aes.CreateEncryptor())
+         using(ICryptoTransform encryptor = aes.CreateEncryptor(aes.Key, iv))
          {
             Byte[] cipherText = encryptor.TransformFinalBlock(data, 0, data.Length);
             // The IV is prepended here because DecryptBytes expects exactly this order.
-            result = aes.IV.Concat(cipherText).ToArray();
+            result = iv.Concat(cipherText).ToArray();
          } 
          return result;
       }

@@ -72,8 +72,10 @@ namespace App
             mainForm.EditorController.LoadEditorState();
             mainForm.SourceComboBox.SelectedItem = AppPaths.FormatTimestamp() + StringTable.GetString543();
             // Result messages are on by default. Branches that queue a follow-up action turn them
-            // off so that only the last step of a chain shows a message.
+            // off so that only the last step of a chain shows a message. Only the branches that
+            // run a script turn useResultWorker off.
             ShowResult = true;
+            useResultWorker = true;
 
             if (action == StringTable.GetString111())
             {
@@ -484,19 +486,22 @@ namespace App
             Process.StartInfo.Arguments = toolArguments;
             Process.Start();
 
+            // Standard error is read on another thread while standard output is read here, so
+            // neither full pipe can block the tool.
+            System.Threading.Tasks.Task<string> error = Process.StandardError.ReadToEndAsync();
+            string output = Process.StandardOutput.ReadToEnd();
             if (CaptureOutput)
             {
-                // Standard output is read to the end before standard error. When capture is off,
-                // standard output is never read here, and the completion handler uses the empty
-                // value set at launch.
-                standardOutput = Process.StandardOutput.ReadToEnd();
+                // When capture is off, standard output is read but dropped, and the completion
+                // handler uses the empty value set at launch.
+                standardOutput = output;
             }
 
-            standardError = Process.StandardError.ReadToEnd();
-            // This wait is bounded at 300 milliseconds. Both streams have already been read to
-            // their end by this point, so the completion handler reads ExitCode from this same
-            // Process instance afterwards.
-            Process.WaitForExit(300);
+            standardError = error.Result;
+            // Both streams have already been read to their end by this point. The wait lets the
+            // tool exit, so the completion handler reads ExitCode from this same Process
+            // instance afterwards.
+            Process.WaitForExit();
         }
         internal void ProcessCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {

@@ -80,14 +80,14 @@ namespace App
 					bool flag4 = Directory.Exists(text);
 					if (flag4)
 					{
-						// This test still sees the combo text from before this drop, because the
-						// new folder path is only assigned further down. The gC suffix is appended
-						// to the dropped folder to check for a marker file inside it.
-						bool flag5 = !mainForm.ClipboardCheckBox.Checked && mainForm.TargetHistoryComboBox.Text != StringTable.GetString2() && !mainForm.TargetHistoryComboBox.Items.Contains(mainForm.TargetHistoryComboBox.Text) && File.Exists(text + StringTable.gC());
+						// This test checks the dropped folder, not the combo text from before this
+						// drop. The gC suffix is appended to the dropped folder to check for a marker
+						// file inside it.
+						bool flag5 = !mainForm.ClipboardCheckBox.Checked && text != StringTable.GetString2() && !mainForm.TargetHistoryComboBox.Items.Contains(text) && File.Exists(text + StringTable.gC());
 						if (flag5)
 						{
-							mainForm.TargetHistoryComboBox.Items.Insert(0, mainForm.TargetHistoryComboBox.Text);
-							mainForm.ActionController.OpenPath(mainForm.TargetHistoryComboBox.Text);
+							mainForm.TargetHistoryComboBox.Items.Insert(0, text);
+							mainForm.ActionController.OpenPath(text);
 						}
 						// The mode is switched before the combo text and details are replaced, so
 						// the mode UI is applied first and the new path is loaded afterwards.
@@ -265,7 +265,7 @@ namespace App
 							}
 							else
 							{
-								bool flag6 = Path.GetExtension(text.ToString()) == StringTable.gb();
+								bool flag6 = Path.GetExtension(text.ToString()).Equals(StringTable.gb(), StringComparison.CurrentCultureIgnoreCase);
 								if (flag6)
 								{
 									Converter.RunConversion(StringTable.FM(), Path.GetDirectoryName(text) + StringTable.Fv() + Path.GetFileNameWithoutExtension(text) + StringTable.gE(), text);
@@ -313,7 +313,7 @@ namespace App
 					{
 						t.Effect = DragDropEffects.None;
 					}
-					bool flag3 = Path.GetExtension(text.ToString()) == StringTable.gb();
+					bool flag3 = Path.GetExtension(text.ToString()).Equals(StringTable.gb(), StringComparison.CurrentCultureIgnoreCase);
 					if (flag3)
 					{
 						// During drag-enter, a second-extension file also swaps the button icon

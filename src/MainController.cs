@@ -229,6 +229,7 @@ namespace App
         /// </summary>
         internal void LoadProjectDetails(string directory)
         {
+            mainForm.PreviewPictureBox.Image?.Dispose();
             mainForm.PreviewPictureBox.Image = null;
             mainForm.SearchButton.Enabled = true;
             try
@@ -339,9 +340,9 @@ namespace App
                     mainForm.TargetHistoryComboBox.Text = path;
                     mainForm.TargetSourceComboBox.Text = Path.GetFileNameWithoutExtension(mainForm.TargetHistoryComboBox.Text);
                     mainForm.SourceHistoryComboBox.Text = Path.GetFileNameWithoutExtension(mainForm.TargetHistoryComboBox.Text);
-                    // The extension comparison is case-sensitive, so an upper-case extension falls
-                    // to the first mode.
-                    if (Path.GetExtension(path) == StringTable.GetString679())
+                    // The extension comparison ignores case, so an upper-case extension gets the
+                    // second mode too.
+                    if (Path.GetExtension(path).Equals(StringTable.GetString679(), StringComparison.CurrentCultureIgnoreCase))
                     {
                         ApplyModeUi(StringTable.GetString742());
                     }
@@ -463,8 +464,9 @@ namespace App
                 MainForm.ShellProcess.Start();
                 MainForm.ShellProcess.WaitForExit();
                 // Image.FromFile keeps the file locked until the image is disposed, hence the
-                // dispose steps before each reload.
-                mainForm.PreviewPictureBox.Image = Image.FromFile(TempFilePath);
+                // dispose steps before each reload. The image goes back through e.Result, so the
+                // completion handler sets it on the UI thread.
+                e.Result = Image.FromFile(TempFilePath);
             }
             catch (Exception)
             {
@@ -473,6 +475,7 @@ namespace App
 
         internal void OnBackgroundWorkCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            mainForm.PreviewPictureBox.Image = (Image)e.Result;
             mainForm.SearchButton.Enabled = true;
         }
 
@@ -620,7 +623,7 @@ namespace App
 
             // Package paths go through one conversion, which FormatComboBox index 1 blocks; all
             // other paths go through another, with the same file as source and target.
-            if (Path.GetExtension(mainForm.TargetHistoryComboBox.Text) == StringTable.GetString679())
+            if (Path.GetExtension(mainForm.TargetHistoryComboBox.Text).Equals(StringTable.GetString679(), StringComparison.CurrentCultureIgnoreCase))
             {
                 if (mainForm.FormatComboBox.SelectedIndex == 1)
                 {
@@ -692,7 +695,13 @@ namespace App
                     Process[] processesByName = Process.GetProcessesByName(StringTable.GetString797());
                     foreach (var process in processesByName)
                     {
-                        process.Kill();
+                        try
+                        {
+                            process.Kill();
+                        }
+                        catch
+                        {
+                        }
                     }
                 }
                 catch
@@ -760,15 +769,27 @@ namespace App
             Process[] processesByName = Process.GetProcessesByName(StringTable.GetString801());
             foreach (var process in processesByName)
             {
-                // Kill throws for a process that has already exited; nothing here catches that,
-                // unlike UninstallAction.
-                process.Kill();
+                // Kill throws for a process that has already exited; that is ignored, as in
+                // UninstallAction, so the cancel still completes.
+                try
+                {
+                    process.Kill();
+                }
+                catch
+                {
+                }
             }
 
             processesByName = Process.GetProcessesByName(StringTable.GetString797());
             foreach (var process2 in processesByName)
             {
-                process2.Kill();
+                try
+                {
+                    process2.Kill();
+                }
+                catch
+                {
+                }
             }
 
             // CancelAsync throws unless the worker allows cancellation, and it only sets a flag

@@ -39,6 +39,10 @@ namespace App
 			catch
 			{
 			}
+			finally
+			{
+				process.Dispose();
+			}
 			// Any failure, such as a missing executable, is swallowed and reported as false, the
 			// same result as a nonzero exit code.
 			return flag;
@@ -49,7 +53,10 @@ namespace App
 			bool flag = l.Data != null;
 			if (flag)
 			{
-				this.outputLines.Add(l.Data);
+				lock (this.outputLines)
+				{
+					this.outputLines.Add(l.Data);
+				}
 			}
 		}
 		private void OnErrorReceived(object k, DataReceivedEventArgs l)
@@ -57,7 +64,10 @@ namespace App
 			bool flag = l.Data != null;
 			if (flag)
 			{
-				this.outputLines.Add(l.Data);
+				lock (this.outputLines)
+				{
+					this.outputLines.Add(l.Data);
+				}
 			}
 		}
 		private List<string> outputLines = new List<string>();

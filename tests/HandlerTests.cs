@@ -171,6 +171,35 @@ namespace App.Tests
             }
         }
 
+        [Fact]
+        public void OnlyScriptRunsOnTheFirstTargetGoThroughTheCommandWorker()
+        {
+            using (MainForm form = FormHelper.Shown())
+            {
+                // A script run on the default target, then a run that is no script on target 1.
+                FormHelper.Raise(form.HistoryButtonOne, "OnClick", EventArgs.Empty);
+                Assert.True(form.resultWorker.IsBusy);
+                Idle(form);
+                form.TargetComboBox.SelectedIndex = 1;
+                FormHelper.Raise(form.HelpButton, "OnClick", EventArgs.Empty);
+                Assert.True(form.resultWorker.IsBusy);
+                Assert.False(form.targetWorker.IsBusy);
+                Idle(form);
+                FormHelper.Raise(form.HistoryButtonOne, "OnClick", EventArgs.Empty);
+                Assert.True(form.targetWorker.IsBusy);
+                Idle(form);
+            }
+        }
+
+        private static void Idle(MainForm form)
+        {
+            for (int i = 0; i < 250 && (form.resultWorker.IsBusy || form.targetWorker.IsBusy); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
         private static DragDropEffects Drag(Control target, string method, string path)
         {
             DataObject data = new DataObject(DataFormats.FileDrop, new[] { path });
