@@ -2,9 +2,6 @@ using System.Runtime.InteropServices;
 using System.Text;
 namespace App.StringTables
 {
-    using System.Runtime.InteropServices;
-    using System.Text;
-
 [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
     internal partial class StringTable
     {
