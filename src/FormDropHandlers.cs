@@ -29,8 +29,7 @@ namespace App
 					string extension = Path.GetExtension(text);
 					// A path passes if it has either of the two package extensions, compared
 					// case-insensitively, or if it names an existing folder.
-					bool flag = !extension.Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase) && !extension.Equals(StringTable.gb(), StringComparison.CurrentCultureIgnoreCase) && !Directory.Exists(text);
-					if (flag)
+					if (!extension.Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase) && !extension.Equals(StringTable.gb(), StringComparison.CurrentCultureIgnoreCase) && !Directory.Exists(text))
 					{
 						t.Effect = DragDropEffects.None;
 					}
@@ -47,27 +46,24 @@ namespace App
 			// The highlight is cleared before the data check, so the tint resets even when the
 			// drop carries no file list.
 			mainForm.DropTab.BackColor = Color.White;
-			bool flag = t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string[] array = (string[])t.Data.GetData(DataFormats.FileDrop);
 				foreach (string text in array)
 				{
 					string extension = Path.GetExtension(text);
-					bool flag2 = extension.Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase);
-					if (flag2)
+					if (extension.Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase))
 					{
 						// The combo text is set first because the next lines derive both names
 						// from it. For example, a dropped path whose file name is "app" plus the
 						// extension fills both source boxes with "app".
-						mainForm.TargetHistoryComboBox.Text = text.ToString();
+						mainForm.TargetHistoryComboBox.Text = text;
 						mainForm.TargetSourceComboBox.Text = Path.GetFileNameWithoutExtension(mainForm.TargetHistoryComboBox.Text);
 						mainForm.SourceHistoryComboBox.Text = Path.GetFileNameWithoutExtension(mainForm.TargetHistoryComboBox.Text);
 						// The path is added to the history only when the clipboard box is
 						// unchecked, the text differs from the GetString2 value, and the path is
 						// not already listed. This keeps duplicates out of the list.
-						bool flag3 = !mainForm.ClipboardCheckBox.Checked && mainForm.TargetHistoryComboBox.Text != StringTable.GetString2() && !mainForm.TargetHistoryComboBox.Items.Contains(mainForm.TargetHistoryComboBox.Text);
-						if (flag3)
+						if (!mainForm.ClipboardCheckBox.Checked && mainForm.TargetHistoryComboBox.Text != StringTable.GetString2() && !mainForm.TargetHistoryComboBox.Items.Contains(mainForm.TargetHistoryComboBox.Text))
 						{
 							// Insert at index 0 keeps the newest entry at the top of the history.
 							mainForm.TargetHistoryComboBox.Items.Insert(0, mainForm.TargetHistoryComboBox.Text);
@@ -77,14 +73,12 @@ namespace App
 					}
 					// This check is independent of the extension branch above, so a folder whose
 					// name ends in the package extension runs both branches.
-					bool flag4 = Directory.Exists(text);
-					if (flag4)
+					if (Directory.Exists(text))
 					{
 						// This test checks the dropped folder, not the combo text from before this
 						// drop. The gC suffix is appended to the dropped folder to check for a marker
 						// file inside it.
-						bool flag5 = !mainForm.ClipboardCheckBox.Checked && text != StringTable.GetString2() && !mainForm.TargetHistoryComboBox.Items.Contains(text) && File.Exists(text + StringTable.gC());
-						if (flag5)
+						if (!mainForm.ClipboardCheckBox.Checked && text != StringTable.GetString2() && !mainForm.TargetHistoryComboBox.Items.Contains(text) && File.Exists(text + StringTable.gC()))
 						{
 							mainForm.TargetHistoryComboBox.Items.Insert(0, text);
 							mainForm.ActionController.OpenPath(text);
@@ -92,7 +86,7 @@ namespace App
 						// The mode is switched before the combo text and details are replaced, so
 						// the mode UI is applied first and the new path is loaded afterwards.
 						MainController.ApplyModeUi(StringTable.gc());
-						mainForm.TargetHistoryComboBox.Text = text.ToString();
+						mainForm.TargetHistoryComboBox.Text = text;
 						mainForm.SourceHistoryComboBox.Text = Path.GetFileName(mainForm.TargetHistoryComboBox.Text);
 						mainForm.ActionController.LoadProjectDetails(text);
 					}
@@ -107,8 +101,7 @@ namespace App
 			string[] array = (string[])t.Data.GetData(DataFormats.FileDrop) ?? new string[0];
 			foreach (string text in array)
 			{
-				bool flag = Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase) || Directory.Exists(text);
-				if (flag)
+				if (Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase) || Directory.Exists(text))
 				{
 					mainForm.DropTab.BackColor = Color.PowderBlue;
 				}
@@ -122,14 +115,12 @@ namespace App
 			mainForm.EditorController.ApplyPatchAction();
 			// Alpha 0 makes this colour fully transparent, which removes the drag highlight.
 			mainForm.BrowseButton.BackColor = Color.FromArgb(0, 225, 225, 225);
-			bool flag = !t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (!flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string[] array = (string[])t.Data.GetData(DataFormats.FileDrop);
 				foreach (string text in array)
 				{
-					bool flag2 = Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase);
-					if (flag2)
+					if (Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase))
 					{
 						// The output path is the file's folder joined by the Fv separator to the
 						// bare file name. For example, a package "app" in folder D gives D + Fv +
@@ -142,14 +133,12 @@ namespace App
 
 		internal void ValidateAudioDragEnter(object s, DragEventArgs t)
 		{
-			bool flag = t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string[] array = (string[])t.Data.GetData(DataFormats.FileDrop);
 				foreach (string text in array)
 				{
-					bool flag2 = Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase);
-					if (flag2)
+					if (Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase))
 					{
 						t.Effect = DragDropEffects.Copy;
 					}
@@ -166,8 +155,7 @@ namespace App
 			string[] array = (string[])t.Data.GetData(DataFormats.FileDrop) ?? new string[0];
 			foreach (string text in array)
 			{
-				bool flag = Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase);
-				if (flag)
+				if (Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase))
 				{
 					mainForm.BrowseButton.BackColor = Color.PowderBlue;
 				}
@@ -177,13 +165,11 @@ namespace App
 		internal void HandleDirectoryDrop(object s, DragEventArgs t)
 		{
 			mainForm.NavButton2.BackColor = Color.FromArgb(0, 225, 225, 225);
-			bool flag = t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				// Only the first dropped path is used; any further entries are ignored.
 				string text = ((string[])t.Data.GetData(DataFormats.FileDrop))[0];
-				bool flag2 = Directory.Exists(text);
-				if (flag2)
+				if (Directory.Exists(text))
 				{
 					Converter.RunConversion(StringTable.GetString114(), text + StringTable.gD(), text);
 				}
@@ -195,12 +181,10 @@ namespace App
 			// The local default of None is always written at the end, so it overrides the
 			// assignment in the else branch.
 			DragDropEffects effect = DragDropEffects.None;
-			bool flag = t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string text = ((string[])t.Data.GetData(DataFormats.FileDrop))[0];
-				bool flag2 = Directory.Exists(text);
-				if (flag2)
+				if (Directory.Exists(text))
 				{
 					effect = DragDropEffects.Copy;
 				}
@@ -217,8 +201,7 @@ namespace App
 			// When no data is present, a one-element array holds a null path. Directory.Exists
 			// returns false for null, so no highlight is shown.
 			string text = ((string[])t.Data.GetData(DataFormats.FileDrop) ?? new string[1])[0];
-			bool flag = Directory.Exists(text);
-			if (flag)
+			if (Directory.Exists(text))
 			{
 				mainForm.NavButton2.BackColor = Color.PowderBlue;
 			}
@@ -227,8 +210,7 @@ namespace App
 		internal void HandleFileListDrop(object s, DragEventArgs t)
 		{
 			mainForm.CopyButtonOne.BackColor = Color.FromArgb(0, 225, 225, 225);
-			bool flag = !t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (!flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				// The whole drop is kept in the static field, so other code can see the list after
 				// this handler returns.
@@ -238,26 +220,22 @@ namespace App
 				{
 					// Batch mode is switched on for multi-file drops and is never switched off
 					// here. It stays set for later single-file drops unless other code clears it.
-					bool flag2 = DroppedFiles.Length > 1;
-					if (flag2)
+					if (DroppedFiles.Length > 1)
 					{
 						Converter.BatchMode = true;
 					}
 					string extension = Path.GetExtension(text);
-					bool flag3 = extension.Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gb(), StringComparison.CurrentCultureIgnoreCase);
-					if (flag3)
+					if (extension.Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gb(), StringComparison.CurrentCultureIgnoreCase))
 					{
 						// This format selection does not accept a second-extension file, so the
 						// user is warned and no job starts.
-						bool flag4 = extension.Equals(StringTable.gb(), StringComparison.CurrentCultureIgnoreCase) && mainForm.FormatComboBox.SelectedIndex == 1;
-						if (flag4)
+						if (extension.Equals(StringTable.gb(), StringComparison.CurrentCultureIgnoreCase) && mainForm.FormatComboBox.SelectedIndex == 1)
 						{
 							MessageBox.Show(StringTable.gd(), StringTable.Fh(), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						}
 						else
 						{
-							bool flag5 = mainForm.ShowTagsCheckBox.Checked;
-							if (flag5)
+							if (mainForm.ShowTagsCheckBox.Checked)
 							{
 								// With tags shown, the same path is passed as both arguments to
 								// the conversion.
@@ -265,15 +243,13 @@ namespace App
 							}
 							else
 							{
-								bool flag6 = Path.GetExtension(text.ToString()).Equals(StringTable.gb(), StringComparison.CurrentCultureIgnoreCase);
-								if (flag6)
+								if (Path.GetExtension(text).Equals(StringTable.gb(), StringComparison.CurrentCultureIgnoreCase))
 								{
 									Converter.RunConversion(StringTable.FM(), Path.GetDirectoryName(text) + StringTable.Fv() + Path.GetFileNameWithoutExtension(text) + StringTable.gE(), text);
 								}
 								else
 								{
-									bool flag7 = mainForm.FormatComboBox.SelectedIndex == 1;
-									if (flag7)
+									if (mainForm.FormatComboBox.SelectedIndex == 1)
 									{
 										// Index 1 reverses the argument order of the branch below.
 										// The dropped file becomes the first argument and the
@@ -297,15 +273,13 @@ namespace App
 
 		internal void ValidateImageDragEnter(object s, DragEventArgs t)
 		{
-			bool flag = !t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (!flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string[] array = (string[])t.Data.GetData(DataFormats.FileDrop);
 				foreach (string text in array)
 				{
 					string extension = Path.GetExtension(text);
-					bool flag2 = extension.Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gb(), StringComparison.CurrentCultureIgnoreCase);
-					if (flag2)
+					if (extension.Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gb(), StringComparison.CurrentCultureIgnoreCase))
 					{
 						t.Effect = DragDropEffects.Copy;
 					}
@@ -313,8 +287,7 @@ namespace App
 					{
 						t.Effect = DragDropEffects.None;
 					}
-					bool flag3 = Path.GetExtension(text.ToString()).Equals(StringTable.gb(), StringComparison.CurrentCultureIgnoreCase);
-					if (flag3)
+					if (Path.GetExtension(text).Equals(StringTable.gb(), StringComparison.CurrentCultureIgnoreCase))
 					{
 						// During drag-enter, a second-extension file also swaps the button icon
 						// and caption. OnPreviewRefresh switches them back only when the current
@@ -328,8 +301,7 @@ namespace App
 
 		internal void OnPreviewRefresh(object s, EventArgs t)
 		{
-			bool flag = Path.GetExtension(mainForm.TargetHistoryComboBox.Text) == StringTable.gB();
-			if (flag)
+			if (Path.GetExtension(mainForm.TargetHistoryComboBox.Text) == StringTable.gB())
 			{
 				mainForm.CopyButtonOne.Image = IconResources.c();
 				mainForm.CopyButtonOne.Text = StringTable.GetString132();
@@ -345,8 +317,7 @@ namespace App
 			foreach (string text in array)
 			{
 				string extension = Path.GetExtension(text);
-				bool flag = extension.Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gb(), StringComparison.CurrentCultureIgnoreCase);
-				if (flag)
+				if (extension.Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gb(), StringComparison.CurrentCultureIgnoreCase))
 				{
 					mainForm.CopyButtonOne.BackColor = Color.PowderBlue;
 				}
@@ -357,14 +328,12 @@ namespace App
 		{
 			mainForm.EditorController.ApplyPatchAction();
 			mainForm.CopyButtonTwo.BackColor = Color.FromArgb(0, 225, 225, 225);
-			bool flag = !t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (!flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string[] array = (string[])t.Data.GetData(DataFormats.FileDrop);
 				foreach (string text in array)
 				{
-					bool flag2 = Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase);
-					if (flag2)
+					if (Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase))
 					{
 						Converter.RunConversion(StringTable.di(), text, Path.GetDirectoryName(text) + StringTable.Fv() + Path.GetFileNameWithoutExtension(text) + StringTable.Fw());
 					}
@@ -374,14 +343,12 @@ namespace App
 
 		internal void ValidateCopyDragEnter(object s, DragEventArgs t)
 		{
-			bool flag = t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string[] array = (string[])t.Data.GetData(DataFormats.FileDrop);
 				foreach (string text in array)
 				{
-					bool flag2 = Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase);
-					if (flag2)
+					if (Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase))
 					{
 						t.Effect = DragDropEffects.Copy;
 					}
@@ -398,8 +365,7 @@ namespace App
 			string[] array = (string[])t.Data.GetData(DataFormats.FileDrop) ?? new string[0];
 			foreach (string text in array)
 			{
-				bool flag = Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase);
-				if (flag)
+				if (Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase))
 				{
 					mainForm.CopyButtonTwo.BackColor = Color.PowderBlue;
 				}
@@ -409,14 +375,12 @@ namespace App
 		internal void HandleOutputFolderDrop(object s, DragEventArgs t)
 		{
 			mainForm.CopyButtonThree.BackColor = Color.FromArgb(0, 225, 225, 225);
-			bool flag = !t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (!flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string[] array = (string[])t.Data.GetData(DataFormats.FileDrop);
 				foreach (string text in array)
 				{
-					bool flag2 = Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase);
-					if (flag2)
+					if (Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase))
 					{
 						// The GetString2 value is passed as the second argument, the same value
 						// the history test at the top compares against.
@@ -428,14 +392,12 @@ namespace App
 
 		internal void ValidateEffectDrag(object s, DragEventArgs t)
 		{
-			bool flag = t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string[] array = (string[])t.Data.GetData(DataFormats.FileDrop);
 				foreach (string text in array)
 				{
-					bool flag2 = Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase);
-					if (flag2)
+					if (Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase))
 					{
 						t.Effect = DragDropEffects.Copy;
 					}
@@ -452,8 +414,7 @@ namespace App
 			string[] array = (string[])t.Data.GetData(DataFormats.FileDrop) ?? new string[0];
 			foreach (string text in array)
 			{
-				bool flag = Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase);
-				if (flag)
+				if (Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase))
 				{
 					mainForm.CopyButtonThree.BackColor = Color.PowderBlue;
 				}
@@ -463,14 +424,12 @@ namespace App
 		internal void HandleFolderConvertDrop(object s, DragEventArgs t)
 		{
 			mainForm.CopyButtonFive.BackColor = Color.FromArgb(0, 225, 225, 225);
-			bool flag = !t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (!flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string[] array = (string[])t.Data.GetData(DataFormats.FileDrop);
 				foreach (string text in array)
 				{
-					bool flag2 = Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase);
-					if (flag2)
+					if (Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase))
 					{
 						Converter.RunConversion(StringTable.FO(), text, Path.GetDirectoryName(text) + StringTable.Fv() + Path.GetFileNameWithoutExtension(text));
 					}
@@ -480,14 +439,12 @@ namespace App
 
 		internal void ValidateConvertDrag(object s, DragEventArgs t)
 		{
-			bool flag = t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string[] array = (string[])t.Data.GetData(DataFormats.FileDrop);
 				foreach (string text in array)
 				{
-					bool flag2 = Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase);
-					if (flag2)
+					if (Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase))
 					{
 						t.Effect = DragDropEffects.Copy;
 					}
@@ -504,8 +461,7 @@ namespace App
 			string[] array = (string[])t.Data.GetData(DataFormats.FileDrop) ?? new string[0];
 			foreach (string text in array)
 			{
-				bool flag = Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase);
-				if (flag)
+				if (Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase))
 				{
 					mainForm.CopyButtonFive.BackColor = Color.PowderBlue;
 				}
@@ -515,12 +471,10 @@ namespace App
 		internal void HandleDirectoryConvertDrop(object s, DragEventArgs t)
 		{
 			mainForm.CopyButtonFour.BackColor = Color.FromArgb(0, 225, 225, 225);
-			bool flag = t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string text = ((string[])t.Data.GetData(DataFormats.FileDrop))[0];
-				bool flag2 = Directory.Exists(text);
-				if (flag2)
+				if (Directory.Exists(text))
 				{
 					// The output name is built from the folder's own name, using GetFileName
 					// because a folder has no extension to strip. For example, folder P/app gives
@@ -533,12 +487,10 @@ namespace App
 		internal void ValidateDirectoryDrop(object s, DragEventArgs t)
 		{
 			DragDropEffects effect = DragDropEffects.None;
-			bool flag = t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string text = ((string[])t.Data.GetData(DataFormats.FileDrop))[0];
-				bool flag2 = Directory.Exists(text);
-				if (flag2)
+				if (Directory.Exists(text))
 				{
 					effect = DragDropEffects.Copy;
 				}
@@ -553,8 +505,7 @@ namespace App
 		internal void HighlightDirectoryTarget(object s, DragEventArgs t)
 		{
 			string text = ((string[])t.Data.GetData(DataFormats.FileDrop) ?? new string[1])[0];
-			bool flag = Directory.Exists(text);
-			if (flag)
+			if (Directory.Exists(text))
 			{
 				mainForm.CopyButtonFour.BackColor = Color.PowderBlue;
 			}
@@ -563,14 +514,12 @@ namespace App
 		internal void HandleSecondaryDrop(object s, DragEventArgs t)
 		{
 			mainForm.ActionButton.BackColor = Color.FromArgb(0, 225, 225, 225);
-			bool flag = !t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (!flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string[] array = (string[])t.Data.GetData(DataFormats.FileDrop);
 				foreach (string text in array)
 				{
-					bool flag2 = Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase);
-					if (flag2)
+					if (Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase))
 					{
 						Converter.RunConversion(StringTable.GetString135(), text, StringTable.GetString2());
 					}
@@ -580,14 +529,12 @@ namespace App
 
 		internal void ValidateSecondaryDrag(object s, DragEventArgs t)
 		{
-			bool flag = !t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (!flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string[] array = (string[])t.Data.GetData(DataFormats.FileDrop);
 				foreach (string text in array)
 				{
-					bool flag2 = Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase);
-					if (flag2)
+					if (Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase))
 					{
 						t.Effect = DragDropEffects.Copy;
 					}
@@ -604,8 +551,7 @@ namespace App
 			string[] array = (string[])t.Data.GetData(DataFormats.FileDrop) ?? new string[0];
 			foreach (string text in array)
 			{
-				bool flag = Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase);
-				if (flag)
+				if (Path.GetExtension(text).Equals(StringTable.gB(), StringComparison.CurrentCultureIgnoreCase))
 				{
 					mainForm.ActionButton.BackColor = Color.PowderBlue;
 				}
@@ -617,15 +563,13 @@ namespace App
 			// The subtitle area accepts three extensions, but on drop a folder is ignored even
 			// though the drag validators accept one.
 			mainForm.HistoryTab.BackColor = Color.White;
-			bool flag = t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string[] array = (string[])t.Data.GetData(DataFormats.FileDrop);
 				foreach (string text in array)
 				{
 					string extension = Path.GetExtension(text);
-					bool flag2 = extension.Equals(StringTable.gf(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gG(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gg(), StringComparison.CurrentCultureIgnoreCase);
-					if (flag2)
+					if (extension.Equals(StringTable.gf(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gG(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gg(), StringComparison.CurrentCultureIgnoreCase))
 					{
 						// The loop overwrites the fields on each match, so with several matching
 						// files the last one is kept.
@@ -638,15 +582,13 @@ namespace App
 
 		internal void ValidateSubtitleDrag(object s, DragEventArgs t)
 		{
-			bool flag = !t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (!flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string[] array = (string[])t.Data.GetData(DataFormats.FileDrop);
 				foreach (string text in array)
 				{
 					string extension = Path.GetExtension(text);
-					bool flag2 = extension.Equals(StringTable.gf(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gG(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gg(), StringComparison.CurrentCultureIgnoreCase) || Directory.Exists(text);
-					if (flag2)
+					if (extension.Equals(StringTable.gf(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gG(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gg(), StringComparison.CurrentCultureIgnoreCase) || Directory.Exists(text))
 					{
 						t.Effect = DragDropEffects.Copy;
 					}
@@ -664,8 +606,7 @@ namespace App
 			foreach (string text in array)
 			{
 				string extension = Path.GetExtension(text);
-				bool flag = extension.Equals(StringTable.gf(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gG(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gg(), StringComparison.CurrentCultureIgnoreCase) || Directory.Exists(text);
-				if (flag)
+				if (extension.Equals(StringTable.gf(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gG(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gg(), StringComparison.CurrentCultureIgnoreCase) || Directory.Exists(text))
 				{
 					mainForm.HistoryTab.BackColor = Color.PowderBlue;
 				}
@@ -675,15 +616,13 @@ namespace App
 		internal void HandleSubtitleConvert(object s, DragEventArgs t)
 		{
 			mainForm.HistoryButtonTwo.BackColor = Color.FromArgb(0, 225, 225, 225);
-			bool flag = !t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (!flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string[] array = (string[])t.Data.GetData(DataFormats.FileDrop);
 				foreach (string text in array)
 				{
 					string extension = Path.GetExtension(text);
-					bool flag2 = extension.Equals(StringTable.gf(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gG(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gg(), StringComparison.CurrentCultureIgnoreCase);
-					if (flag2)
+					if (extension.Equals(StringTable.gf(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gG(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gg(), StringComparison.CurrentCultureIgnoreCase))
 					{
 						Converter.RunConversion(StringTable.GetString191(), text, Path.GetDirectoryName(text) + StringTable.Fv() + Path.GetFileName(text));
 					}
@@ -693,15 +632,13 @@ namespace App
 
 		internal void ValidateSubtitleConvertDrag(object s, DragEventArgs t)
 		{
-			bool flag = !t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (!flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string[] array = (string[])t.Data.GetData(DataFormats.FileDrop);
 				foreach (string text in array)
 				{
 					string extension = Path.GetExtension(text);
-					bool flag2 = extension.Equals(StringTable.gf(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gG(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gg(), StringComparison.CurrentCultureIgnoreCase);
-					if (flag2)
+					if (extension.Equals(StringTable.gf(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gG(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gg(), StringComparison.CurrentCultureIgnoreCase))
 					{
 						t.Effect = DragDropEffects.Copy;
 					}
@@ -719,8 +656,7 @@ namespace App
 			foreach (string text in array)
 			{
 				string extension = Path.GetExtension(text);
-				bool flag = extension.Equals(StringTable.gf(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gG(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gg(), StringComparison.CurrentCultureIgnoreCase);
-				if (flag)
+				if (extension.Equals(StringTable.gf(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gG(), StringComparison.CurrentCultureIgnoreCase) || extension.Equals(StringTable.gg(), StringComparison.CurrentCultureIgnoreCase))
 				{
 					mainForm.HistoryButtonTwo.BackColor = Color.PowderBlue;
 				}
@@ -730,12 +666,10 @@ namespace App
 		internal void HandleArchiveDrop(object s, DragEventArgs t)
 		{
 			mainForm.HistoryButtonOne.BackColor = Color.FromArgb(0, 225, 225, 225);
-			bool flag = t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string text = ((string[])t.Data.GetData(DataFormats.FileDrop))[0];
-				bool flag2 = Directory.Exists(text);
-				if (flag2)
+				if (Directory.Exists(text))
 				{
 					// GetFileNameWithoutExtension strips anything after the last dot, so a folder
 					// named "a.b" yields "a" before gH is appended.
@@ -747,12 +681,10 @@ namespace App
 		internal void ValidateArchiveDrag(object s, DragEventArgs t)
 		{
 			DragDropEffects effect = DragDropEffects.None;
-			bool flag = t.Data.GetDataPresent(DataFormats.FileDrop);
-			if (flag)
+			if (t.Data.GetDataPresent(DataFormats.FileDrop))
 			{
 				string text = ((string[])t.Data.GetData(DataFormats.FileDrop))[0];
-				bool flag2 = Directory.Exists(text);
-				if (flag2)
+				if (Directory.Exists(text))
 				{
 					effect = DragDropEffects.Copy;
 				}
@@ -767,8 +699,7 @@ namespace App
 		internal void HighlightArchiveTarget(object s, DragEventArgs t)
 		{
 			string text = ((string[])t.Data.GetData(DataFormats.FileDrop) ?? new string[1])[0];
-			bool flag = Directory.Exists(text);
-			if (flag)
+			if (Directory.Exists(text))
 			{
 				mainForm.HistoryButtonOne.BackColor = Color.PowderBlue;
 			}

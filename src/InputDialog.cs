@@ -54,8 +54,7 @@ namespace App
 
 		protected override void Dispose(bool k)
 		{
-			bool flag = k && this.components != null;
-			if (flag)
+			if (k && this.components != null)
 			{
 				this.components.Dispose();
 			}

@@ -12,7 +12,7 @@ namespace App
 	{
 		public bool Run()
 		{
-			bool flag = false;
+			bool succeeded = false;
 			Process process = new Process();
 			try
 			{
@@ -34,7 +34,7 @@ namespace App
 				// The no-argument WaitForExit also waits for the redirected streams to reach end
 				// of stream, so all lines are collected before the exit code is read.
 				process.WaitForExit();
-				flag = (process.ExitCode == 0);
+				succeeded = (process.ExitCode == 0);
 			}
 			catch
 			{
@@ -45,13 +45,12 @@ namespace App
 			}
 			// Any failure, such as a missing executable, is swallowed and reported as false, the
 			// same result as a nonzero exit code.
-			return flag;
+			return succeeded;
 		}
 		private void OnOutputReceived(object k, DataReceivedEventArgs l)
 		{
 			// A null line marks end of stream and is not stored.
-			bool flag = l.Data != null;
-			if (flag)
+			if (l.Data != null)
 			{
 				lock (this.outputLines)
 				{
@@ -61,8 +60,7 @@ namespace App
 		}
 		private void OnErrorReceived(object k, DataReceivedEventArgs l)
 		{
-			bool flag = l.Data != null;
-			if (flag)
+			if (l.Data != null)
 			{
 				lock (this.outputLines)
 				{
