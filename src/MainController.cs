@@ -756,7 +756,7 @@ namespace App
         /// Cancel after confirmation: kills both helper process names, cancels the worker, flags
         /// Converter as cancelled and unlocks the tabs.
         /// </summary>
-        internal void ConfirmQuit(object sender, EventArgs e)
+        internal void CancelRun(object sender, EventArgs e)
         {
             if (MessageBox.Show(StringTable.GetString800(), StringTable.GetString535(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
             {
@@ -801,7 +801,7 @@ namespace App
             mainForm.MainTabControl.Enabled = true;
         }
 
-        internal void ShowHelpForm(object sender, EventArgs e)
+        internal void ShowLogViewer(object sender, EventArgs e)
         {
             LogViewerForm v = new LogViewerForm();
             v.Show();

@@ -16,35 +16,35 @@ namespace App
         /// The handlers below only recolour a control on drag or mouse events. Each one sets a
         /// fixed colour and has no other effect.
         /// </summary>
-        private void MainTabEnter(object sender, EventArgs e) { DropTab.BackColor = Color.White; }
-        private void SecondTabEnter(object sender, EventArgs e) { HistoryTab.BackColor = Color.White; }
-        private void NavButton1Leave(object sender, EventArgs e) { BrowseButton.BackColor = Color.Transparent; }
-        private void NavButton2Leave(object sender, EventArgs e) { NavButton2.BackColor = Color.Transparent; }
-        private void NavButton3Leave(object sender, EventArgs e) { CopyButtonTwo.BackColor = Color.Transparent; }
-        private void NavButton4Leave(object sender, EventArgs e) { CopyButtonThree.BackColor = Color.Transparent; }
-        private void NavButton5Leave(object sender, EventArgs e) { CopyButtonFive.BackColor = Color.Transparent; }
-        private void NavButton6Leave(object sender, EventArgs e) { CopyButtonFour.BackColor = Color.Transparent; }
-        private void ActionButtonLeave(object sender, EventArgs e) { ActionButton.BackColor = Color.Transparent; }
-        private void ToolButton2Leave(object sender, EventArgs e) { HistoryButtonTwo.BackColor = Color.Transparent; }
-        private void ToolButton1Leave(object sender, EventArgs e) { HistoryButtonOne.BackColor = Color.Transparent; }
-        private void TitleLabelLeave(object sender, EventArgs e) { PreviewLinkLabel.BackColor = Color.WhiteSmoke; }
-        private void TitleLabelEnter(object sender, EventArgs e) { PreviewLinkLabel.BackColor = Color.LightSkyBlue; }
+        private void OnDropTabDragLeave(object sender, EventArgs e) { DropTab.BackColor = Color.White; }
+        private void OnHistoryTabDragLeave(object sender, EventArgs e) { HistoryTab.BackColor = Color.White; }
+        private void OnBrowseButtonDragLeave(object sender, EventArgs e) { BrowseButton.BackColor = Color.Transparent; }
+        private void OnNavButton2DragLeave(object sender, EventArgs e) { NavButton2.BackColor = Color.Transparent; }
+        private void OnCopyButtonTwoDragLeave(object sender, EventArgs e) { CopyButtonTwo.BackColor = Color.Transparent; }
+        private void OnCopyButtonThreeDragLeave(object sender, EventArgs e) { CopyButtonThree.BackColor = Color.Transparent; }
+        private void OnCopyButtonFiveDragLeave(object sender, EventArgs e) { CopyButtonFive.BackColor = Color.Transparent; }
+        private void OnCopyButtonFourDragLeave(object sender, EventArgs e) { CopyButtonFour.BackColor = Color.Transparent; }
+        private void OnActionButtonDragLeave(object sender, EventArgs e) { ActionButton.BackColor = Color.Transparent; }
+        private void OnHistoryButtonTwoDragLeave(object sender, EventArgs e) { HistoryButtonTwo.BackColor = Color.Transparent; }
+        private void OnHistoryButtonOneDragLeave(object sender, EventArgs e) { HistoryButtonOne.BackColor = Color.Transparent; }
+        private void OnPreviewLinkLabelMouseLeave(object sender, EventArgs e) { PreviewLinkLabel.BackColor = Color.WhiteSmoke; }
+        private void OnPreviewLinkLabelMouseEnter(object sender, EventArgs e) { PreviewLinkLabel.BackColor = Color.LightSkyBlue; }
         /// <summary>
         /// The pressed colour here matches the one used for the logo box, so both controls look the
         /// same while held down.
         /// </summary>
-        private void TitleLabelMouseDown(object sender, MouseEventArgs e) { PreviewLinkLabel.BackColor = Color.FromArgb(114, 177, 216); }
-        private void HeaderPanelLeave(object sender, EventArgs e) { HeaderPanel.BackColor = Color.Gainsboro; }
-        private void HeaderPanelEnter(object sender, EventArgs e) { HeaderPanel.BackColor = Color.LightSkyBlue; }
-        private void FooterPanelLeave(object sender, EventArgs e) { FooterPanel.BackColor = Color.Gainsboro; }
-        private void FooterPanelEnter(object sender, EventArgs e) { FooterPanel.BackColor = Color.LightSkyBlue; }
+        private void OnPreviewLinkLabelMouseDown(object sender, MouseEventArgs e) { PreviewLinkLabel.BackColor = Color.FromArgb(114, 177, 216); }
+        private void OnHeaderPanelMouseLeave(object sender, EventArgs e) { HeaderPanel.BackColor = Color.Gainsboro; }
+        private void OnHeaderPanelMouseEnter(object sender, EventArgs e) { HeaderPanel.BackColor = Color.LightSkyBlue; }
+        private void OnFooterPanelMouseLeave(object sender, EventArgs e) { FooterPanel.BackColor = Color.Gainsboro; }
+        private void OnFooterPanelMouseEnter(object sender, EventArgs e) { FooterPanel.BackColor = Color.LightSkyBlue; }
         /// <summary>
         /// The leave colour is given as RGB so it matches the form's default light grey background.
         /// </summary>
-        private void LogoBoxLeave(object sender, EventArgs e) { LogPictureSeven.BackColor = Color.FromArgb(240, 240, 240); }
-        private void LogoBoxMouseDown(object sender, MouseEventArgs e) { LogPictureSeven.BackColor = Color.FromArgb(114, 177, 216); }
-        private void LogoBoxMouseUp(object sender, MouseEventArgs e) { LogPictureSeven.BackColor = Color.LightSkyBlue; }
-        private void LogoBoxEnter(object sender, EventArgs e) { LogPictureSeven.BackColor = Color.LightSkyBlue; }
+        private void OnLogPictureSevenMouseLeave(object sender, EventArgs e) { LogPictureSeven.BackColor = Color.FromArgb(240, 240, 240); }
+        private void OnLogPictureSevenMouseDown(object sender, MouseEventArgs e) { LogPictureSeven.BackColor = Color.FromArgb(114, 177, 216); }
+        private void OnLogPictureSevenMouseUp(object sender, MouseEventArgs e) { LogPictureSeven.BackColor = Color.LightSkyBlue; }
+        private void OnLogPictureSevenMouseEnter(object sender, EventArgs e) { LogPictureSeven.BackColor = Color.LightSkyBlue; }
 
 
     }

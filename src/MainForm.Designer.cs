@@ -368,7 +368,7 @@ namespace App {
             ShowMediaCheckBox.Text = App.StringTables.StringTable.GetString31();
             HintToolTip.SetToolTip(this.ShowMediaCheckBox, App.StringTables.StringTable.GetString32());
             ShowMediaCheckBox.UseVisualStyleBackColor = true;
-            ShowMediaCheckBox.CheckedChanged += new global::System.EventHandler(this.SyncNtWithTm);
+            ShowMediaCheckBox.CheckedChanged += new global::System.EventHandler(this.OnShowMediaCheckBoxCheckedChanged);
             MainTabControl.Controls.Add(DropTab);
             MainTabControl.Controls.Add(HelpTab);
             MainTabControl.Controls.Add(HistoryTab);
@@ -417,9 +417,9 @@ namespace App {
             DropTab.TabIndex = 0;
             DropTab.Text = App.StringTables.StringTable.GetString35();
             MainToolTip.SetToolTip(this.DropTab, App.StringTables.StringTable.GetString36());
-            DropTab.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.OnPanelDragDrop);
-            DropTab.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.OnPanelDragEnter);
-            DropTab.DragOver += new global::System.Windows.Forms.DragEventHandler(this.OnPanelDragOver);
+            DropTab.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.OnDropTabDragDrop);
+            DropTab.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.OnDropTabDragEnter);
+            DropTab.DragOver += new global::System.Windows.Forms.DragEventHandler(this.OnDropTabDragOver);
             SourceHistoryComboBox.FormattingEnabled = true;
             SourceHistoryComboBox.IntegralHeight = false;
             SourceHistoryComboBox.Location = new global::System.Drawing.Point(127, 73);
@@ -449,8 +449,8 @@ namespace App {
             TargetHistoryComboBox.Name = App.StringTables.StringTable.GetString39();
             TargetHistoryComboBox.Size = new global::System.Drawing.Size(364, 21);
             TargetHistoryComboBox.TabIndex = 0;
-            TargetHistoryComboBox.SelectedValueChanged += new global::System.EventHandler(this.OnActionCleanup);
-            TargetHistoryComboBox.Validated += new global::System.EventHandler(this.OnActionRefresh);
+            TargetHistoryComboBox.SelectedValueChanged += new global::System.EventHandler(this.ReloadPath);
+            TargetHistoryComboBox.Validated += new global::System.EventHandler(this.HandlePathChanged);
             LogTextBoxFour.Enabled = false;
             LogTextBoxFour.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
             LogTextBoxFour.Location = new global::System.Drawing.Point(553, 72);
@@ -466,7 +466,7 @@ namespace App {
             LogCheckBoxEight.TabIndex = 45;
             LogCheckBoxEight.Text = App.StringTables.StringTable.GetString42();
             LogCheckBoxEight.UseVisualStyleBackColor = true;
-            LogCheckBoxEight.CheckedChanged += new global::System.EventHandler(this.SetTpEnabledFromCheckbox);
+            LogCheckBoxEight.CheckedChanged += new global::System.EventHandler(this.OnLogCheckBoxEightCheckedChanged);
             ExportSaveButton.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
             ExportSaveButton.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             ExportSaveButton.Location = new global::System.Drawing.Point(322, 297);
@@ -503,7 +503,7 @@ namespace App {
             SearchButton.TabIndex = 51;
             SearchButton.Text = App.StringTables.StringTable.GetString47();
             SearchButton.UseVisualStyleBackColor = true;
-            SearchButton.Click += new global::System.EventHandler(this.RunActionH);
+            SearchButton.Click += new global::System.EventHandler(this.ShowLogViewer);
             PreviewLabelFour.AutoSize = true;
             PreviewLabelFour.BackColor = global::System.Drawing.Color.WhiteSmoke;
             PreviewLabelFour.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
@@ -556,7 +556,7 @@ namespace App {
             PreviewLinkLabel.TabIndex = 46;
             PreviewLinkLabel.Text = App.StringTables.StringTable.GetString49();
             HintToolTip.SetToolTip(this.PreviewLinkLabel, App.StringTables.StringTable.GetString54());
-            PreviewLinkLabel.Click += new global::System.EventHandler(this.RunActionB);
+            PreviewLinkLabel.Click += new global::System.EventHandler(this.CopyOutputToClipboard);
             PreviewLabelThree.AutoSize = true;
             PreviewLabelThree.BackColor = global::System.Drawing.Color.WhiteSmoke;
             PreviewLabelThree.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
@@ -635,10 +635,10 @@ namespace App {
             CopyButtonFour.Text = App.StringTables.StringTable.GetString70();
             CopyButtonFour.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
             CopyButtonFour.UseVisualStyleBackColor = true;
-            CopyButtonFour.Click += new global::System.EventHandler(this.RunActionG);
-            CopyButtonFour.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent17);
-            CopyButtonFour.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent18);
-            CopyButtonFour.DragOver += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent19);
+            CopyButtonFour.Click += new global::System.EventHandler(this.RunVerifyAndRestore);
+            CopyButtonFour.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.OnCopyButtonFourDragDrop);
+            CopyButtonFour.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.OnCopyButtonFourDragEnter);
+            CopyButtonFour.DragOver += new global::System.Windows.Forms.DragEventHandler(this.OnCopyButtonFourDragOver);
             CopyButtonFive.AllowDrop = true;
             CopyButtonFive.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
             CopyButtonFive.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString71())));
@@ -650,10 +650,10 @@ namespace App {
             CopyButtonFive.Text = App.StringTables.StringTable.GetString73();
             CopyButtonFive.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
             CopyButtonFive.UseVisualStyleBackColor = true;
-            CopyButtonFive.Click += new global::System.EventHandler(this.RunActionF);
-            CopyButtonFive.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent14);
-            CopyButtonFive.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent15);
-            CopyButtonFive.DragOver += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent16);
+            CopyButtonFive.Click += new global::System.EventHandler(this.RunPackageAction);
+            CopyButtonFive.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.OnCopyButtonFiveDragDrop);
+            CopyButtonFive.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.OnCopyButtonFiveDragEnter);
+            CopyButtonFive.DragOver += new global::System.Windows.Forms.DragEventHandler(this.OnCopyButtonFiveDragOver);
             OxLabel.AutoSize = true;
             OxLabel.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
             OxLabel.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
@@ -757,7 +757,7 @@ namespace App {
             ShowDraftsCheckBox.Text = App.StringTables.StringTable.GetString91();
             HintToolTip.SetToolTip(this.ShowDraftsCheckBox, App.StringTables.StringTable.GetString92());
             ShowDraftsCheckBox.UseVisualStyleBackColor = true;
-            ShowDraftsCheckBox.CheckedChanged += new global::System.EventHandler(this.SyncNxWithTh);
+            ShowDraftsCheckBox.CheckedChanged += new global::System.EventHandler(this.OnShowDraftsCheckBoxCheckedChanged);
             ShowArchiveCheckBox.AutoSize = true;
             ShowArchiveCheckBox.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             ShowArchiveCheckBox.Location = new global::System.Drawing.Point(8, 104);
@@ -767,7 +767,7 @@ namespace App {
             ShowArchiveCheckBox.Text = App.StringTables.StringTable.GetString94();
             HintToolTip.SetToolTip(this.ShowArchiveCheckBox, App.StringTables.StringTable.GetString95());
             ShowArchiveCheckBox.UseVisualStyleBackColor = true;
-            ShowArchiveCheckBox.CheckedChanged += new global::System.EventHandler(this.OnEditorC);
+            ShowArchiveCheckBox.CheckedChanged += new global::System.EventHandler(this.OnShowArchiveCheckBoxCheckedChanged);
             ShowPagesCheckBox.AutoSize = true;
             ShowPagesCheckBox.Checked = true;
             ShowPagesCheckBox.CheckState = global::System.Windows.Forms.CheckState.Checked;
@@ -778,7 +778,7 @@ namespace App {
             ShowPagesCheckBox.TabIndex = 0;
             ShowPagesCheckBox.Text = App.StringTables.StringTable.GetString97();
             ShowPagesCheckBox.UseVisualStyleBackColor = true;
-            ShowPagesCheckBox.CheckedChanged += new global::System.EventHandler(this.SyncNsWithTj);
+            ShowPagesCheckBox.CheckedChanged += new global::System.EventHandler(this.OnShowPagesCheckBoxCheckedChanged);
             ShowTagsCheckBox.AutoSize = true;
             ShowTagsCheckBox.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             ShowTagsCheckBox.Location = new global::System.Drawing.Point(8, 216);
@@ -787,7 +787,7 @@ namespace App {
             ShowTagsCheckBox.TabIndex = 9;
             ShowTagsCheckBox.Text = App.StringTables.StringTable.GetString99();
             ShowTagsCheckBox.UseVisualStyleBackColor = true;
-            ShowTagsCheckBox.CheckedChanged += new global::System.EventHandler(this.SyncNwWithTk);
+            ShowTagsCheckBox.CheckedChanged += new global::System.EventHandler(this.OnShowTagsCheckBoxCheckedChanged);
             ShowNotesCheckBox.AutoSize = true;
             ShowNotesCheckBox.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             ShowNotesCheckBox.Location = new global::System.Drawing.Point(8, 150);
@@ -796,7 +796,7 @@ namespace App {
             ShowNotesCheckBox.TabIndex = 4;
             ShowNotesCheckBox.Text = App.StringTables.StringTable.GetString101();
             ShowNotesCheckBox.UseVisualStyleBackColor = true;
-            ShowNotesCheckBox.CheckedChanged += new global::System.EventHandler(this.SyncNvWithVq);
+            ShowNotesCheckBox.CheckedChanged += new global::System.EventHandler(this.OnShowNotesCheckBoxCheckedChanged);
             ShowLinksCheckBox.AutoSize = true;
             ShowLinksCheckBox.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             ShowLinksCheckBox.Location = new global::System.Drawing.Point(8, 194);
@@ -805,7 +805,7 @@ namespace App {
             ShowLinksCheckBox.TabIndex = 5;
             ShowLinksCheckBox.Text = App.StringTables.StringTable.GetString103();
             ShowLinksCheckBox.UseVisualStyleBackColor = true;
-            ShowLinksCheckBox.CheckedChanged += new global::System.EventHandler(this.SyncNuWithTl);
+            ShowLinksCheckBox.CheckedChanged += new global::System.EventHandler(this.OnShowLinksCheckBoxCheckedChanged);
             OyLabel.AutoSize = true;
             OyLabel.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
             OyLabel.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
@@ -827,7 +827,7 @@ namespace App {
             HintToolTip.SetToolTip(this.CopyButtonSix, App.StringTables.StringTable.GetString109());
             CopyButtonSix.UseCompatibleTextRendering = true;
             CopyButtonSix.UseVisualStyleBackColor = true;
-            CopyButtonSix.Click += new global::System.EventHandler(this.RunActionStart);
+            CopyButtonSix.Click += new global::System.EventHandler(this.BrowseFile);
             BrowseButton.AllowDrop = true;
             BrowseButton.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
             BrowseButton.Image = ((global::System.Drawing.Image)(IconResources.GetImage11()));
@@ -840,10 +840,10 @@ namespace App {
             BrowseButton.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
             MainToolTip.SetToolTip(this.BrowseButton, App.StringTables.StringTable.GetString112());
             BrowseButton.UseVisualStyleBackColor = true;
-            BrowseButton.Click += new global::System.EventHandler(this.ResetAndRunActionD);
-            BrowseButton.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.OnPanelDragLeave);
-            BrowseButton.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.OnPanelDragEnterAlt);
-            BrowseButton.DragOver += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent01);
+            BrowseButton.Click += new global::System.EventHandler(this.ResetAndRunInstall);
+            BrowseButton.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.OnBrowseButtonDragDrop);
+            BrowseButton.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.OnBrowseButtonDragEnter);
+            BrowseButton.DragOver += new global::System.Windows.Forms.DragEventHandler(this.OnBrowseButtonDragOver);
             NavButton2.AllowDrop = true;
             NavButton2.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
             NavButton2.Image = ((global::System.Drawing.Image)(IconResources.GetImage10()));
@@ -856,10 +856,10 @@ namespace App {
             NavButton2.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
             MainToolTip.SetToolTip(this.NavButton2, App.StringTables.StringTable.GetString115());
             NavButton2.UseVisualStyleBackColor = true;
-            NavButton2.Click += new global::System.EventHandler(this.ResetAndRunActionE);
-            NavButton2.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent02);
-            NavButton2.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent03);
-            NavButton2.DragOver += new global::System.Windows.Forms.DragEventHandler(this.DocumentLoader);
+            NavButton2.Click += new global::System.EventHandler(this.ResetAndRunCopy);
+            NavButton2.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.OnNavButton2DragDrop);
+            NavButton2.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.OnNavButton2DragEnter);
+            NavButton2.DragOver += new global::System.Windows.Forms.DragEventHandler(this.OnNavButton2DragOver);
             CopyButtonThree.AllowDrop = true;
             CopyButtonThree.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
             CopyButtonThree.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString116())));
@@ -872,10 +872,10 @@ namespace App {
             CopyButtonThree.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
             HintToolTip.SetToolTip(this.CopyButtonThree, App.StringTables.StringTable.GetString119());
             CopyButtonThree.UseVisualStyleBackColor = true;
-            CopyButtonThree.Click += new global::System.EventHandler(this.ResetAndRunActionB);
-            CopyButtonThree.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent11);
-            CopyButtonThree.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent12);
-            CopyButtonThree.DragOver += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent13);
+            CopyButtonThree.Click += new global::System.EventHandler(this.ResetAndUninstall);
+            CopyButtonThree.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.OnCopyButtonThreeDragDrop);
+            CopyButtonThree.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.OnCopyButtonThreeDragEnter);
+            CopyButtonThree.DragOver += new global::System.Windows.Forms.DragEventHandler(this.OnCopyButtonThreeDragOver);
             CopyButtonTwo.AllowDrop = true;
             CopyButtonTwo.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
             CopyButtonTwo.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString120())));
@@ -889,10 +889,10 @@ namespace App {
             MainToolTip.SetToolTip(this.CopyButtonTwo, App.StringTables.StringTable.GetString123());
             CopyButtonTwo.UseCompatibleTextRendering = true;
             CopyButtonTwo.UseVisualStyleBackColor = true;
-            CopyButtonTwo.Click += new global::System.EventHandler(this.ResetAndRunDefault);
-            CopyButtonTwo.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent08);
-            CopyButtonTwo.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent09);
-            CopyButtonTwo.DragOver += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent10);
+            CopyButtonTwo.Click += new global::System.EventHandler(this.ResetAndRestoreBackup);
+            CopyButtonTwo.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.OnCopyButtonTwoDragDrop);
+            CopyButtonTwo.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.OnCopyButtonTwoDragEnter);
+            CopyButtonTwo.DragOver += new global::System.Windows.Forms.DragEventHandler(this.OnCopyButtonTwoDragOver);
             OkButton.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
             OkButton.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             OkButton.Location = new global::System.Drawing.Point(22, 297);
@@ -915,7 +915,7 @@ namespace App {
             CopyButtonSeven.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
             MainToolTip.SetToolTip(this.CopyButtonSeven, App.StringTables.StringTable.GetString128());
             CopyButtonSeven.UseVisualStyleBackColor = true;
-            CopyButtonSeven.Click += new global::System.EventHandler(this.RunActionC);
+            CopyButtonSeven.Click += new global::System.EventHandler(this.BrowseFolder);
             CancelButton.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
             CancelButton.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
             CancelButton.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
@@ -939,11 +939,11 @@ namespace App {
             CopyButtonOne.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
             MainToolTip.SetToolTip(this.CopyButtonOne, App.StringTables.StringTable.GetString133());
             CopyButtonOne.UseVisualStyleBackColor = true;
-            CopyButtonOne.Click += new global::System.EventHandler(this.ResetAndRunAction);
-            CopyButtonOne.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent05);
-            CopyButtonOne.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent06);
-            CopyButtonOne.DragOver += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent07);
-            CopyButtonOne.DragLeave += new global::System.EventHandler(this.RelayLoadEvent);
+            CopyButtonOne.Click += new global::System.EventHandler(this.ResetAndApplyPatch);
+            CopyButtonOne.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.OnCopyButtonOneDragDrop);
+            CopyButtonOne.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.OnCopyButtonOneDragEnter);
+            CopyButtonOne.DragOver += new global::System.Windows.Forms.DragEventHandler(this.OnCopyButtonOneDragOver);
+            CopyButtonOne.DragLeave += new global::System.EventHandler(this.OnCopyButtonOneDragLeave);
             HelpTab.Controls.Add(HistoryButtonThree);
             HelpTab.Controls.Add(LogPictureSeven);
             HelpTab.Controls.Add(ActionButton);
@@ -989,7 +989,7 @@ namespace App {
             LogPictureSeven.SizeMode = global::System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             LogPictureSeven.TabIndex = 69;
             LogPictureSeven.TabStop = false;
-            LogPictureSeven.Click += new global::System.EventHandler(this.ClearStText);
+            LogPictureSeven.Click += new global::System.EventHandler(this.ClearLogTextBoxTwo);
             ActionButton.AllowDrop = true;
             ActionButton.Image = ((global::System.Drawing.Image)(IconResources.GetImage12()));
             ActionButton.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
@@ -1002,10 +1002,10 @@ namespace App {
             ActionButton.TextAlign = global::System.Drawing.ContentAlignment.MiddleRight;
             ActionButton.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageBeforeText;
             ActionButton.UseVisualStyleBackColor = true;
-            ActionButton.Click += new global::System.EventHandler(this.OnLinksAltA);
-            ActionButton.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent20);
-            ActionButton.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent21);
-            ActionButton.DragOver += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent22);
+            ActionButton.Click += new global::System.EventHandler(this.OnActionButtonClick);
+            ActionButton.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.OnActionButtonDragDrop);
+            ActionButton.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.OnActionButtonDragEnter);
+            ActionButton.DragOver += new global::System.Windows.Forms.DragEventHandler(this.OnActionButtonDragOver);
             LogCheckBoxOne.AutoSize = true;
             LogCheckBoxOne.Location = new global::System.Drawing.Point(11, 110);
             LogCheckBoxOne.Name = App.StringTables.StringTable.GetString143();
@@ -1034,7 +1034,7 @@ namespace App {
             LogButtonThree.TabIndex = 63;
             LogButtonThree.Text = App.StringTables.StringTable.GetString149();
             LogButtonThree.UseVisualStyleBackColor = true;
-            LogButtonThree.Click += new global::System.EventHandler(this.OnLinksAltB);
+            LogButtonThree.Click += new global::System.EventHandler(this.PickLogTextBoxTwoFolder);
             LogTextBoxTwo.Location = new global::System.Drawing.Point(129, 181);
             LogTextBoxTwo.MaxLength = 10000;
             LogTextBoxTwo.Name = App.StringTables.StringTable.GetString150();
@@ -1056,7 +1056,7 @@ namespace App {
             LogButtonTwo.TabIndex = 60;
             LogButtonTwo.Text = App.StringTables.StringTable.GetString149();
             LogButtonTwo.UseVisualStyleBackColor = true;
-            LogButtonTwo.Click += new global::System.EventHandler(this.OnLinksB);
+            LogButtonTwo.Click += new global::System.EventHandler(this.PickLogTextBoxOneFile);
             LogTextBoxOne.Location = new global::System.Drawing.Point(118, 80);
             LogTextBoxOne.MaxLength = 10000;
             LogTextBoxOne.Name = App.StringTables.StringTable.GetString154();
@@ -1120,7 +1120,7 @@ namespace App {
             ClearButton.TabIndex = 2;
             ClearButton.Text = App.StringTables.StringTable.GetString166();
             ClearButton.UseVisualStyleBackColor = true;
-            ClearButton.Click += new global::System.EventHandler(this.OnLinksA);
+            ClearButton.Click += new global::System.EventHandler(this.PickSearchTextBoxFile);
             HelpHeadingLabel.AutoSize = true;
             HelpHeadingLabel.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             HelpHeadingLabel.Location = new global::System.Drawing.Point(19, 371);
@@ -1139,7 +1139,7 @@ namespace App {
             HelpButton.TextAlign = global::System.Drawing.ContentAlignment.MiddleRight;
             HelpButton.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageBeforeText;
             HelpButton.UseVisualStyleBackColor = true;
-            HelpButton.Click += new global::System.EventHandler(this.OnLinksC);
+            HelpButton.Click += new global::System.EventHandler(this.OnHelpButtonClick);
             HistoryTab.AllowDrop = true;
             HistoryTab.BackColor = global::System.Drawing.Color.White;
             HistoryTab.Controls.Add(LogLabelTwelve);
@@ -1175,9 +1175,9 @@ namespace App {
             HistoryTab.Size = new global::System.Drawing.Size(681, 422);
             HistoryTab.TabIndex = 8;
             HistoryTab.Text = App.StringTables.StringTable.GetString173();
-            HistoryTab.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent23);
-            HistoryTab.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent24);
-            HistoryTab.DragOver += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent25);
+            HistoryTab.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.OnHistoryTabDragDrop);
+            HistoryTab.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.OnHistoryTabDragEnter);
+            HistoryTab.DragOver += new global::System.Windows.Forms.DragEventHandler(this.OnHistoryTabDragOver);
             LogLabelTwelve.AutoSize = true;
             LogLabelTwelve.Location = new global::System.Drawing.Point(627, 19);
             LogLabelTwelve.Name = App.StringTables.StringTable.GetString174();
@@ -1218,7 +1218,7 @@ namespace App {
             LogButtonSix.Size = new global::System.Drawing.Size(36, 36);
             LogButtonSix.TabIndex = 65;
             LogButtonSix.UseVisualStyleBackColor = true;
-            LogButtonSix.Click += new global::System.EventHandler(this.OpenTuLink);
+            LogButtonSix.Click += new global::System.EventHandler(this.OpenLogTextBoxSeven);
             LogButtonSeven.BackgroundImage = ((global::System.Drawing.Image)(IconResources.GetImage8()));
             LogButtonSeven.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
             LogButtonSeven.Location = new global::System.Drawing.Point(487, 134);
@@ -1226,7 +1226,7 @@ namespace App {
             LogButtonSeven.Size = new global::System.Drawing.Size(36, 36);
             LogButtonSeven.TabIndex = 64;
             LogButtonSeven.UseVisualStyleBackColor = true;
-            LogButtonSeven.Click += new global::System.EventHandler(this.OpenTvLink);
+            LogButtonSeven.Click += new global::System.EventHandler(this.OpenLogTextBoxEight);
             LogPanelTwo.BackColor = global::System.Drawing.Color.DarkGray;
             LogPanelTwo.Location = new global::System.Drawing.Point(8, 236);
             LogPanelTwo.Name = App.StringTables.StringTable.GetString186();
@@ -1260,7 +1260,7 @@ namespace App {
             ResultsButtonFour.TabIndex = 8;
             ResultsButtonFour.Text = App.StringTables.StringTable.GetString149();
             ResultsButtonFour.UseVisualStyleBackColor = true;
-            ResultsButtonFour.Click += new global::System.EventHandler(this.OnOptionsAltA);
+            ResultsButtonFour.Click += new global::System.EventHandler(this.PickLogTextBoxEightFolder);
             ResultsButtonThree.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             ResultsButtonThree.Location = new global::System.Drawing.Point(580, 276);
             ResultsButtonThree.Name = App.StringTables.StringTable.GetString193();
@@ -1268,7 +1268,7 @@ namespace App {
             ResultsButtonThree.TabIndex = 10;
             ResultsButtonThree.Text = App.StringTables.StringTable.GetString149();
             ResultsButtonThree.UseVisualStyleBackColor = true;
-            ResultsButtonThree.Click += new global::System.EventHandler(this.OnOptionsC);
+            ResultsButtonThree.Click += new global::System.EventHandler(this.PickLogTextBoxSevenFolder);
             ResultsLabelSix.AutoSize = true;
             ResultsLabelSix.Location = new global::System.Drawing.Point(12, 81);
             ResultsLabelSix.Name = App.StringTables.StringTable.GetString194();
@@ -1293,7 +1293,7 @@ namespace App {
             ResultsButtonTwo.TabIndex = 3;
             ResultsButtonTwo.Text = App.StringTables.StringTable.GetString200();
             ResultsButtonTwo.UseVisualStyleBackColor = true;
-            ResultsButtonTwo.Click += new global::System.EventHandler(this.OnOptionsA);
+            ResultsButtonTwo.Click += new global::System.EventHandler(this.PickLogTextBoxSixFile);
             LogTextBoxSeven.Location = new global::System.Drawing.Point(155, 276);
             LogTextBoxSeven.Name = App.StringTables.StringTable.GetString201();
             LogTextBoxSeven.ReadOnly = true;
@@ -1307,10 +1307,10 @@ namespace App {
             HistoryButtonTwo.TabIndex = 2;
             HistoryButtonTwo.Text = App.StringTables.StringTable.GetString203();
             HistoryButtonTwo.UseVisualStyleBackColor = true;
-            HistoryButtonTwo.Click += new global::System.EventHandler(this.OnOptionsB);
-            HistoryButtonTwo.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent26);
-            HistoryButtonTwo.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent27);
-            HistoryButtonTwo.DragOver += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent28);
+            HistoryButtonTwo.Click += new global::System.EventHandler(this.OnHistoryButtonTwoClick);
+            HistoryButtonTwo.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.OnHistoryButtonTwoDragDrop);
+            HistoryButtonTwo.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.OnHistoryButtonTwoDragEnter);
+            HistoryButtonTwo.DragOver += new global::System.Windows.Forms.DragEventHandler(this.OnHistoryButtonTwoDragOver);
             ResultsLabelThree.AutoSize = true;
             ResultsLabelThree.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F, ((global::System.Drawing.FontStyle)((global::System.Drawing.FontStyle.Bold))));
             ResultsLabelThree.Location = new global::System.Drawing.Point(12, 251);
@@ -1330,7 +1330,7 @@ namespace App {
             ResultsButtonOne.TabIndex = 7;
             ResultsButtonOne.Text = App.StringTables.StringTable.GetString200();
             ResultsButtonOne.UseVisualStyleBackColor = true;
-            ResultsButtonOne.Click += new global::System.EventHandler(this.OnOptionsAltB);
+            ResultsButtonOne.Click += new global::System.EventHandler(this.PickLogTextBoxFiveFolder);
             ResultsLabelFour.AutoSize = true;
             ResultsLabelFour.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F, ((global::System.Drawing.FontStyle)((global::System.Drawing.FontStyle.Bold))));
             ResultsLabelFour.Location = new global::System.Drawing.Point(12, 53);
@@ -1351,10 +1351,10 @@ namespace App {
             HistoryButtonOne.TabIndex = 6;
             HistoryButtonOne.Text = App.StringTables.StringTable.GetString212();
             HistoryButtonOne.UseVisualStyleBackColor = true;
-            HistoryButtonOne.Click += new global::System.EventHandler(this.OnOptionsAltC);
-            HistoryButtonOne.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent29);
-            HistoryButtonOne.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent30);
-            HistoryButtonOne.DragOver += new global::System.Windows.Forms.DragEventHandler(this.RelayDragEvent31);
+            HistoryButtonOne.Click += new global::System.EventHandler(this.OnHistoryButtonOneClick);
+            HistoryButtonOne.DragDrop += new global::System.Windows.Forms.DragEventHandler(this.OnHistoryButtonOneDragDrop);
+            HistoryButtonOne.DragEnter += new global::System.Windows.Forms.DragEventHandler(this.OnHistoryButtonOneDragEnter);
+            HistoryButtonOne.DragOver += new global::System.Windows.Forms.DragEventHandler(this.OnHistoryButtonOneDragOver);
             LogPictureTwo.Image = ((global::System.Drawing.Image)(IconResources.GetImage2()));
             LogPictureTwo.Location = new global::System.Drawing.Point(8, 203);
             LogPictureTwo.Name = App.StringTables.StringTable.GetString213();
@@ -1397,8 +1397,8 @@ namespace App {
             SourceComboBox.Name = App.StringTables.StringTable.GetString219();
             SourceComboBox.Size = new global::System.Drawing.Size(134, 21);
             SourceComboBox.TabIndex = 1;
-            SourceComboBox.SelectedValueChanged += new global::System.EventHandler(this.OnFileB);
-            SourceComboBox.Click += new global::System.EventHandler(this.OnFileE);
+            SourceComboBox.SelectedValueChanged += new global::System.EventHandler(this.OnSourceComboBoxSelectedValueChanged);
+            SourceComboBox.Click += new global::System.EventHandler(this.FillLogFileLists);
             EnableLogCheckBox.AutoSize = true;
             EnableLogCheckBox.Checked = true;
             EnableLogCheckBox.CheckState = global::System.Windows.Forms.CheckState.Checked;
@@ -1408,7 +1408,7 @@ namespace App {
             EnableLogCheckBox.TabIndex = 38;
             EnableLogCheckBox.Text = App.StringTables.StringTable.GetString221();
             EnableLogCheckBox.UseVisualStyleBackColor = true;
-            EnableLogCheckBox.CheckedChanged += new global::System.EventHandler(this.OnSnCheckedChanged);
+            EnableLogCheckBox.CheckedChanged += new global::System.EventHandler(this.OnEnableLogCheckBoxCheckedChanged);
             OutputTextBox.BackColor = global::System.Drawing.Color.Black;
             OutputTextBox.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString4(), 9.75F);
             OutputTextBox.ForeColor = global::System.Drawing.Color.White;
@@ -1522,7 +1522,7 @@ namespace App {
             HistoryButtonFive.TabIndex = 65;
             HistoryButtonFive.Text = App.StringTables.StringTable.GetString235();
             HistoryButtonFive.UseVisualStyleBackColor = true;
-            HistoryButtonFive.Click += new global::System.EventHandler(this.OnEditorH);
+            HistoryButtonFive.Click += new global::System.EventHandler(this.ClearPathHistory);
             ClipboardCheckBox.AutoSize = true;
             ClipboardCheckBox.Location = new global::System.Drawing.Point(16, 143);
             ClipboardCheckBox.Name = App.StringTables.StringTable.GetString236();
@@ -1669,7 +1669,7 @@ namespace App {
             ExportCancelButton.TabIndex = 7;
             ExportCancelButton.Text = App.StringTables.StringTable.GetString149();
             ExportCancelButton.UseVisualStyleBackColor = true;
-            ExportCancelButton.Click += new global::System.EventHandler(this.OnEditorAltE);
+            ExportCancelButton.Click += new global::System.EventHandler(this.PickTextBoxOzFolder);
             FormatComboBox.DropDownStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
             FormatComboBox.FormattingEnabled = true;
             FormatComboBox.Items.AddRange(new object[] { App.StringTables.StringTable.GetString275(), App.StringTables.StringTable.GetString276() });
@@ -1715,7 +1715,7 @@ namespace App {
             ResetButton.TabIndex = 5;
             ResetButton.Text = App.StringTables.StringTable.GetString149();
             ResetButton.UseVisualStyleBackColor = true;
-            ResetButton.Click += new global::System.EventHandler(this.OnEditorE);
+            ResetButton.Click += new global::System.EventHandler(this.PickTextBoxOwFolder);
             ReportDateLabel.AutoSize = true;
             ReportDateLabel.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             ReportDateLabel.Location = new global::System.Drawing.Point(475, 167);
@@ -1788,7 +1788,7 @@ namespace App {
             EncodingComboBox.Name = App.StringTables.StringTable.GetString302();
             EncodingComboBox.Size = new global::System.Drawing.Size(135, 21);
             EncodingComboBox.TabIndex = 5;
-            EncodingComboBox.SelectedValueChanged += new global::System.EventHandler(this.OnEditorA);
+            EncodingComboBox.SelectedValueChanged += new global::System.EventHandler(this.OnEncodingComboBoxSelectedValueChanged);
             RetryButton.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
             RetryButton.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             RetryButton.Location = new global::System.Drawing.Point(550, 286);
@@ -1797,7 +1797,7 @@ namespace App {
             RetryButton.TabIndex = 3;
             RetryButton.Text = App.StringTables.StringTable.GetString149();
             RetryButton.UseVisualStyleBackColor = true;
-            RetryButton.Click += new global::System.EventHandler(this.OnEditorAltD);
+            RetryButton.Click += new global::System.EventHandler(this.PickTextBoxOxFolder);
             LimitSpinner.Location = new global::System.Drawing.Point(432, 163);
             LimitSpinner.Maximum = new global::System.Decimal(new int[] {
             9,
@@ -1822,7 +1822,7 @@ namespace App {
             CloseButton.TabIndex = 1;
             CloseButton.Text = App.StringTables.StringTable.GetString149();
             CloseButton.UseVisualStyleBackColor = true;
-            CloseButton.Click += new global::System.EventHandler(this.OnEditorD);
+            CloseButton.Click += new global::System.EventHandler(this.PickTextBoxOyFolder);
             ViewCaptionLabel.AutoSize = true;
             ViewCaptionLabel.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             ViewCaptionLabel.Location = new global::System.Drawing.Point(326, 54);
@@ -1922,7 +1922,7 @@ namespace App {
             LogCheckBoxFour.TabIndex = 58;
             LogCheckBoxFour.Text = App.StringTables.StringTable.GetString97();
             LogCheckBoxFour.UseVisualStyleBackColor = true;
-            LogCheckBoxFour.CheckedChanged += new global::System.EventHandler(this.SyncTjWithNs);
+            LogCheckBoxFour.CheckedChanged += new global::System.EventHandler(this.OnLogCheckBoxFourCheckedChanged);
             LogCheckBoxTwo.AutoSize = true;
             LogCheckBoxTwo.Checked = true;
             LogCheckBoxTwo.CheckState = global::System.Windows.Forms.CheckState.Checked;
@@ -1934,7 +1934,7 @@ namespace App {
             LogCheckBoxTwo.Text = App.StringTables.StringTable.GetString91();
             HintToolTip.SetToolTip(this.LogCheckBoxTwo, App.StringTables.StringTable.GetString92());
             LogCheckBoxTwo.UseVisualStyleBackColor = true;
-            LogCheckBoxTwo.CheckedChanged += new global::System.EventHandler(this.SyncThWithNx);
+            LogCheckBoxTwo.CheckedChanged += new global::System.EventHandler(this.OnLogCheckBoxTwoCheckedChanged);
             LogCheckBoxThree.AutoSize = true;
             LogCheckBoxThree.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             LogCheckBoxThree.Location = new global::System.Drawing.Point(16, 214);
@@ -1944,7 +1944,7 @@ namespace App {
             LogCheckBoxThree.Text = App.StringTables.StringTable.GetString94();
             HintToolTip.SetToolTip(this.LogCheckBoxThree, App.StringTables.StringTable.GetString95());
             LogCheckBoxThree.UseVisualStyleBackColor = true;
-            LogCheckBoxThree.CheckedChanged += new global::System.EventHandler(this.OnEditorB);
+            LogCheckBoxThree.CheckedChanged += new global::System.EventHandler(this.OnLogCheckBoxThreeCheckedChanged);
             DetailPanelFour.BackColor = global::System.Drawing.Color.DarkGray;
             DetailPanelFour.Location = new global::System.Drawing.Point(8, 180);
             DetailPanelFour.Name = App.StringTables.StringTable.GetString324();
@@ -2076,7 +2076,7 @@ namespace App {
             LogCheckBoxFive.TabIndex = 58;
             LogCheckBoxFive.Text = App.StringTables.StringTable.GetString351();
             LogCheckBoxFive.UseVisualStyleBackColor = true;
-            LogCheckBoxFive.CheckedChanged += new global::System.EventHandler(this.SyncTkWithNw);
+            LogCheckBoxFive.CheckedChanged += new global::System.EventHandler(this.OnLogCheckBoxFiveCheckedChanged);
             LogCheckBoxSix.AutoSize = true;
             LogCheckBoxSix.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             LogCheckBoxSix.Location = new global::System.Drawing.Point(335, 51);
@@ -2085,7 +2085,7 @@ namespace App {
             LogCheckBoxSix.TabIndex = 57;
             LogCheckBoxSix.Text = App.StringTables.StringTable.GetString103();
             LogCheckBoxSix.UseVisualStyleBackColor = true;
-            LogCheckBoxSix.CheckedChanged += new global::System.EventHandler(this.SyncTlWithNu);
+            LogCheckBoxSix.CheckedChanged += new global::System.EventHandler(this.OnLogCheckBoxSixCheckedChanged);
             LogCheckBoxSeven.AutoSize = true;
             LogCheckBoxSeven.Checked = true;
             LogCheckBoxSeven.CheckState = global::System.Windows.Forms.CheckState.Checked;
@@ -2097,7 +2097,7 @@ namespace App {
             LogCheckBoxSeven.Text = App.StringTables.StringTable.GetString31();
             HintToolTip.SetToolTip(this.LogCheckBoxSeven, App.StringTables.StringTable.GetString32());
             LogCheckBoxSeven.UseVisualStyleBackColor = true;
-            LogCheckBoxSeven.CheckedChanged += new global::System.EventHandler(this.SyncTmWithNt);
+            LogCheckBoxSeven.CheckedChanged += new global::System.EventHandler(this.OnLogCheckBoxSevenCheckedChanged);
             DetailPanelSix.BackColor = global::System.Drawing.Color.DarkGray;
             DetailPanelSix.Location = new global::System.Drawing.Point(9, 41);
             DetailPanelSix.Name = App.StringTables.StringTable.GetString354();
@@ -2148,7 +2148,7 @@ namespace App {
             DetailButton.TabIndex = 23;
             DetailButton.Text = App.StringTables.StringTable.GetString149();
             DetailButton.UseVisualStyleBackColor = true;
-            DetailButton.Click += new global::System.EventHandler(this.OnEditorH2);
+            DetailButton.Click += new global::System.EventHandler(this.PickDetailTextBoxTwoFile);
             DetailTextBoxTwo.Location = new global::System.Drawing.Point(94, 145);
             DetailTextBoxTwo.Name = App.StringTables.StringTable.GetString366();
             DetailTextBoxTwo.ReadOnly = true;
@@ -2231,7 +2231,7 @@ namespace App {
             ShowHiddenCheckBox.TabIndex = 57;
             ShowHiddenCheckBox.Text = App.StringTables.StringTable.GetString101();
             ShowHiddenCheckBox.UseVisualStyleBackColor = true;
-            ShowHiddenCheckBox.CheckedChanged += new global::System.EventHandler(this.SyncVqWithNv);
+            ShowHiddenCheckBox.CheckedChanged += new global::System.EventHandler(this.OnShowHiddenCheckBoxCheckedChanged);
             DetailPanelSeven.BackColor = global::System.Drawing.Color.DarkGray;
             DetailPanelSeven.Location = new global::System.Drawing.Point(9, 41);
             DetailPanelSeven.Name = App.StringTables.StringTable.GetString383();
@@ -2863,7 +2863,7 @@ namespace App {
             ActionButton2.TabIndex = 0;
             ActionButton2.Text = App.StringTables.StringTable.GetString514();
             ActionButton2.UseVisualStyleBackColor = true;
-            ActionButton2.Click += new global::System.EventHandler(this.RunActionEvent);
+            ActionButton2.Click += new global::System.EventHandler(this.CancelRun);
             LogLabelSeven.AutoSize = true;
             LogLabelSeven.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
             LogLabelSeven.ForeColor = global::System.Drawing.Color.Black;
@@ -2998,8 +2998,8 @@ namespace App {
             HistorySourceComboBox.Name = App.StringTables.StringTable.GetString529();
             HistorySourceComboBox.Size = new global::System.Drawing.Size(134, 21);
             HistorySourceComboBox.TabIndex = 49;
-            HistorySourceComboBox.SelectedValueChanged += new global::System.EventHandler(this.OnFileD);
-            HistorySourceComboBox.Click += new global::System.EventHandler(this.OnFileE);
+            HistorySourceComboBox.SelectedValueChanged += new global::System.EventHandler(this.OnHistorySourceComboBoxSelectedValueChanged);
+            HistorySourceComboBox.Click += new global::System.EventHandler(this.FillLogFileLists);
 			
             SaveOutputCheckBox.AutoSize = true;
             SaveOutputCheckBox.Checked = true;
@@ -3010,7 +3010,7 @@ namespace App {
             SaveOutputCheckBox.TabIndex = 51;
             SaveOutputCheckBox.Text = App.StringTables.StringTable.GetString221();
             SaveOutputCheckBox.UseVisualStyleBackColor = true;
-            SaveOutputCheckBox.CheckedChanged += new global::System.EventHandler(this.OnVbCheckedChanged);
+            SaveOutputCheckBox.CheckedChanged += new global::System.EventHandler(this.OnSaveOutputCheckBoxCheckedChanged);
 			
             NoteButtonOne.Location = new global::System.Drawing.Point(1033, 492);
             NoteButtonOne.Name = App.StringTables.StringTable.GetString531();

@@ -16,11 +16,11 @@ namespace App
     public partial class MainForm
     {
         // Drops on the first tab and its install button.
-        private void OnPanelDragDrop(object sender, DragEventArgs e) { DragDropController.HandleDropOnMain(sender, e); }
-        private void OnPanelDragEnter(object sender, DragEventArgs e) { DragDropController.ValidateDragEnter(sender, e); }
-        private void OnPanelDragOver(object sender, DragEventArgs e) { DragDropController.HighlightAudioDrag(sender, e); }
-        private void OnPanelDragLeave(object sender, DragEventArgs e) { DragDropController.HandleConvertDrop(sender, e); }
-        private void OnPanelDragEnterAlt(object sender, DragEventArgs e) { DragDropController.ValidateAudioDragEnter(sender, e); }
+        private void OnDropTabDragDrop(object sender, DragEventArgs e) { DragDropController.HandleDropOnMain(sender, e); }
+        private void OnDropTabDragEnter(object sender, DragEventArgs e) { DragDropController.ValidateDragEnter(sender, e); }
+        private void OnDropTabDragOver(object sender, DragEventArgs e) { DragDropController.HighlightAudioDrag(sender, e); }
+        private void OnBrowseButtonDragDrop(object sender, DragEventArgs e) { DragDropController.HandleConvertDrop(sender, e); }
+        private void OnBrowseButtonDragEnter(object sender, DragEventArgs e) { DragDropController.ValidateAudioDragEnter(sender, e); }
 
         // Workers. Nothing starts statusWorker, exportWorker, searchWorker or RefreshTimer.
         private void OnImportDoWork(object sender, DoWorkEventArgs e) { ImportController.ProcessWork(sender, e); }
@@ -37,51 +37,51 @@ namespace App
         private void RunProcessingEvent(object sender, EventArgs e) { }
 
         // The first tab's action buttons start the same actions as their drops, from a fresh chain.
-        private void ResetAndRunActionD(object sender, EventArgs e) { Converter.ResetChainState(); ActionController.RunInstallAction(sender, e); }
-        private void ResetAndRunActionE(object sender, EventArgs e) { Converter.ResetChainState(); ActionController.RunCopyAction(sender, e); }
-        private void ResetAndRunAction(object sender, EventArgs e) { Converter.ResetChainState(); ActionController.ApplyPatchAction(); }
-        private void ResetAndRunDefault(object sender, EventArgs e) { Converter.ResetChainState(); ActionController.RestoreBackupAction(); }
-        private void ResetAndRunActionB(object sender, EventArgs e) { Converter.ResetChainState(); ActionController.UninstallAction(); }
-        private void RunActionF(object sender, EventArgs e) { ActionController.PackageAction(sender, e); }
-        private void RunActionG(object sender, EventArgs e) { ActionController.VerifyAndRestore(sender, e); }
-        private void RunActionStart(object sender, EventArgs e) { ActionController.BrowseFile(sender, e); }
-        private void RunActionC(object sender, EventArgs e) { ActionController.BrowseFolder(sender, e); }
-        private void RunActionH(object sender, EventArgs e) { ActionController.ShowHelpForm(sender, e); }
-        private void RunActionB(object sender, EventArgs e) { ActionController.CopyOutputToClipboard(sender, e); }
-        private void RunActionEvent(object sender, EventArgs e) { ActionController.ConfirmQuit(sender, e); }
-        private void OnActionRefresh(object sender, EventArgs e) { ActionController.HandlePathChanged(sender, e); }
-        private void OnActionCleanup(object sender, EventArgs e) { ActionController.ReloadPath(sender, e); }
+        private void ResetAndRunInstall(object sender, EventArgs e) { Converter.ResetChainState(); ActionController.RunInstallAction(sender, e); }
+        private void ResetAndRunCopy(object sender, EventArgs e) { Converter.ResetChainState(); ActionController.RunCopyAction(sender, e); }
+        private void ResetAndApplyPatch(object sender, EventArgs e) { Converter.ResetChainState(); ActionController.ApplyPatchAction(); }
+        private void ResetAndRestoreBackup(object sender, EventArgs e) { Converter.ResetChainState(); ActionController.RestoreBackupAction(); }
+        private void ResetAndUninstall(object sender, EventArgs e) { Converter.ResetChainState(); ActionController.UninstallAction(); }
+        private void RunPackageAction(object sender, EventArgs e) { ActionController.PackageAction(sender, e); }
+        private void RunVerifyAndRestore(object sender, EventArgs e) { ActionController.VerifyAndRestore(sender, e); }
+        private void BrowseFile(object sender, EventArgs e) { ActionController.BrowseFile(sender, e); }
+        private void BrowseFolder(object sender, EventArgs e) { ActionController.BrowseFolder(sender, e); }
+        private void ShowLogViewer(object sender, EventArgs e) { ActionController.ShowLogViewer(sender, e); }
+        private void CopyOutputToClipboard(object sender, EventArgs e) { ActionController.CopyOutputToClipboard(sender, e); }
+        private void CancelRun(object sender, EventArgs e) { ActionController.CancelRun(sender, e); }
+        private void HandlePathChanged(object sender, EventArgs e) { ActionController.HandlePathChanged(sender, e); }
+        private void ReloadPath(object sender, EventArgs e) { ActionController.ReloadPath(sender, e); }
         private void OpenOyLink(object sender, EventArgs e) { Open(TextBoxOy.Text); }
         private void OpenOxLink(object sender, EventArgs e) { Open(TextBoxOx.Text); }
         private void OpenOwLink(object sender, EventArgs e) { Open(TextBoxOw.Text); }
         private void OpenOzLink(object sender, EventArgs e) { Open(TextBoxOz.Text); }
         private void AddTargetToHistory(object sender, EventArgs e) { AddToHistory(SourceHistoryComboBox); }
         private void AddSourceToHistory(object sender, EventArgs e) { AddToHistory(TargetSourceComboBox); }
-        private void SetTpEnabledFromCheckbox(object sender, EventArgs e) { LogTextBoxFour.Enabled = LogCheckBoxEight.Checked; }
+        private void OnLogCheckBoxEightCheckedChanged(object sender, EventArgs e) { LogTextBoxFour.Enabled = LogCheckBoxEight.Checked; }
 
         // Settings shown twice.
-        private void SyncNtWithTm(object sender, EventArgs e) { LogCheckBoxSeven.Checked = ShowMediaCheckBox.Checked; }
-        private void SyncTmWithNt(object sender, EventArgs e) { ShowMediaCheckBox.Checked = LogCheckBoxSeven.Checked; }
-        private void SyncNxWithTh(object sender, EventArgs e) { LogCheckBoxTwo.Checked = ShowDraftsCheckBox.Checked; }
-        private void SyncThWithNx(object sender, EventArgs e) { ShowDraftsCheckBox.Checked = LogCheckBoxTwo.Checked; }
-        private void SyncNsWithTj(object sender, EventArgs e) { LogCheckBoxFour.Checked = ShowPagesCheckBox.Checked; }
-        private void SyncTjWithNs(object sender, EventArgs e) { ShowPagesCheckBox.Checked = LogCheckBoxFour.Checked; }
-        private void OnEditorC(object sender, EventArgs e) { LogCheckBoxThree.Checked = ShowArchiveCheckBox.Checked; }
-        private void OnEditorB(object sender, EventArgs e) { ShowArchiveCheckBox.Checked = LogCheckBoxThree.Checked; }
-        private void SyncNuWithTl(object sender, EventArgs e) { LogCheckBoxSix.Checked = ShowLinksCheckBox.Checked; }
-        private void SyncTlWithNu(object sender, EventArgs e) { ShowLinksCheckBox.Checked = LogCheckBoxSix.Checked; }
-        private void SyncNvWithVq(object sender, EventArgs e) { ShowHiddenCheckBox.Checked = ShowNotesCheckBox.Checked; }
-        private void SyncVqWithNv(object sender, EventArgs e) { ShowNotesCheckBox.Checked = ShowHiddenCheckBox.Checked; }
-        private void SyncNwWithTk(object sender, EventArgs e) { LogCheckBoxFive.Checked = ShowTagsCheckBox.Checked; }
-        private void SyncTkWithNw(object sender, EventArgs e) { ShowTagsCheckBox.Checked = LogCheckBoxFive.Checked; }
-        private void OnSnCheckedChanged(object sender, EventArgs e) { SaveOutputCheckBox.Checked = EnableLogCheckBox.Checked; }
-        private void OnVbCheckedChanged(object sender, EventArgs e) { EnableLogCheckBox.Checked = SaveOutputCheckBox.Checked; }
+        private void OnShowMediaCheckBoxCheckedChanged(object sender, EventArgs e) { LogCheckBoxSeven.Checked = ShowMediaCheckBox.Checked; }
+        private void OnLogCheckBoxSevenCheckedChanged(object sender, EventArgs e) { ShowMediaCheckBox.Checked = LogCheckBoxSeven.Checked; }
+        private void OnShowDraftsCheckBoxCheckedChanged(object sender, EventArgs e) { LogCheckBoxTwo.Checked = ShowDraftsCheckBox.Checked; }
+        private void OnLogCheckBoxTwoCheckedChanged(object sender, EventArgs e) { ShowDraftsCheckBox.Checked = LogCheckBoxTwo.Checked; }
+        private void OnShowPagesCheckBoxCheckedChanged(object sender, EventArgs e) { LogCheckBoxFour.Checked = ShowPagesCheckBox.Checked; }
+        private void OnLogCheckBoxFourCheckedChanged(object sender, EventArgs e) { ShowPagesCheckBox.Checked = LogCheckBoxFour.Checked; }
+        private void OnShowArchiveCheckBoxCheckedChanged(object sender, EventArgs e) { LogCheckBoxThree.Checked = ShowArchiveCheckBox.Checked; }
+        private void OnLogCheckBoxThreeCheckedChanged(object sender, EventArgs e) { ShowArchiveCheckBox.Checked = LogCheckBoxThree.Checked; }
+        private void OnShowLinksCheckBoxCheckedChanged(object sender, EventArgs e) { LogCheckBoxSix.Checked = ShowLinksCheckBox.Checked; }
+        private void OnLogCheckBoxSixCheckedChanged(object sender, EventArgs e) { ShowLinksCheckBox.Checked = LogCheckBoxSix.Checked; }
+        private void OnShowNotesCheckBoxCheckedChanged(object sender, EventArgs e) { ShowHiddenCheckBox.Checked = ShowNotesCheckBox.Checked; }
+        private void OnShowHiddenCheckBoxCheckedChanged(object sender, EventArgs e) { ShowNotesCheckBox.Checked = ShowHiddenCheckBox.Checked; }
+        private void OnShowTagsCheckBoxCheckedChanged(object sender, EventArgs e) { LogCheckBoxFive.Checked = ShowTagsCheckBox.Checked; }
+        private void OnLogCheckBoxFiveCheckedChanged(object sender, EventArgs e) { ShowTagsCheckBox.Checked = LogCheckBoxFive.Checked; }
+        private void OnEnableLogCheckBoxCheckedChanged(object sender, EventArgs e) { SaveOutputCheckBox.Checked = EnableLogCheckBox.Checked; }
+        private void OnSaveOutputCheckBoxCheckedChanged(object sender, EventArgs e) { EnableLogCheckBox.Checked = SaveOutputCheckBox.Checked; }
         private void MirrorOutputText(object sender, EventArgs e) { OutputPreviewBox.Text = OutputTextBox.Text; }
 
         // The day's log files: both lists name them, a pick in either shows the file in the log copy.
-        private void OnFileB(object sender, EventArgs e) { HistorySourceComboBox.SelectedItem = SourceComboBox.SelectedItem; ShowLogFile(); }
-        private void OnFileD(object sender, EventArgs e) { SourceComboBox.SelectedItem = HistorySourceComboBox.SelectedItem; }
-        private void OnFileE(object sender, EventArgs e)
+        private void OnSourceComboBoxSelectedValueChanged(object sender, EventArgs e) { HistorySourceComboBox.SelectedItem = SourceComboBox.SelectedItem; ShowLogFile(); }
+        private void OnHistorySourceComboBoxSelectedValueChanged(object sender, EventArgs e) { SourceComboBox.SelectedItem = HistorySourceComboBox.SelectedItem; }
+        private void FillLogFileLists(object sender, EventArgs e)
         {
             string today = AppPaths.FormatTimestamp() + StringTable.GetString543();
             string[] names = Directory.Exists(AppPaths.logDirectory) ? Directory.GetFiles(AppPaths.logDirectory).Select(Path.GetFileName).ToArray() : new string[0];
@@ -95,35 +95,35 @@ namespace App
         }
 
         // Header labels that show a setting's value.
-        private void OnEditorA(object sender, EventArgs e) { PreviewLabelTwo.Text = EncodingComboBox.Text; }
+        private void OnEncodingComboBoxSelectedValueChanged(object sender, EventArgs e) { PreviewLabelTwo.Text = EncodingComboBox.Text; }
         private void SyncLimitLabel(object sender, EventArgs e) { LimitValueLabel.Text = LimitSpinner.Value.ToString(); }
         private void SyncLimitLabelAlt(object sender, EventArgs e) { SyncLimitLabel(sender, e); }
         private void UpdateStatusText(object sender, EventArgs e) { ReportStatusLabel.Text = ScaleSpinner.Value.ToString(); }
         private void UpdateStatusTextAlt(object sender, EventArgs e) { UpdateStatusText(sender, e); }
 
         // Browse buttons fill the box on their row.
-        private void OnEditorD(object sender, EventArgs e) { PickFolder(TextBoxOy); }
-        private void OnEditorAltD(object sender, EventArgs e) { PickFolder(TextBoxOx); }
-        private void OnEditorE(object sender, EventArgs e) { PickFolder(TextBoxOw); }
-        private void OnEditorAltE(object sender, EventArgs e) { PickFolder(TextBoxOz); }
-        private void OnEditorH2(object sender, EventArgs e) { PickFile(DetailTextBoxTwo); }
-        private void OnLinksB(object sender, EventArgs e) { PickFile(LogTextBoxOne); }
-        private void OnLinksAltB(object sender, EventArgs e) { PickFolder(LogTextBoxTwo); }
-        private void OnLinksA(object sender, EventArgs e) { PickFile(SearchTextBox); }
-        private void OnOptionsA(object sender, EventArgs e) { PickFile(LogTextBoxSix); }
-        private void OnOptionsAltA(object sender, EventArgs e) { PickFolder(LogTextBoxEight); }
-        private void OnOptionsAltB(object sender, EventArgs e) { PickFolder(LogTextBoxFive); }
-        private void OnOptionsC(object sender, EventArgs e) { PickFolder(LogTextBoxSeven); }
-        private void ClearStText(object sender, EventArgs e) { LogTextBoxTwo.Text = StringTable.GetString2(); }
+        private void PickTextBoxOyFolder(object sender, EventArgs e) { PickFolder(TextBoxOy); }
+        private void PickTextBoxOxFolder(object sender, EventArgs e) { PickFolder(TextBoxOx); }
+        private void PickTextBoxOwFolder(object sender, EventArgs e) { PickFolder(TextBoxOw); }
+        private void PickTextBoxOzFolder(object sender, EventArgs e) { PickFolder(TextBoxOz); }
+        private void PickDetailTextBoxTwoFile(object sender, EventArgs e) { PickFile(DetailTextBoxTwo); }
+        private void PickLogTextBoxOneFile(object sender, EventArgs e) { PickFile(LogTextBoxOne); }
+        private void PickLogTextBoxTwoFolder(object sender, EventArgs e) { PickFolder(LogTextBoxTwo); }
+        private void PickSearchTextBoxFile(object sender, EventArgs e) { PickFile(SearchTextBox); }
+        private void PickLogTextBoxSixFile(object sender, EventArgs e) { PickFile(LogTextBoxSix); }
+        private void PickLogTextBoxEightFolder(object sender, EventArgs e) { PickFolder(LogTextBoxEight); }
+        private void PickLogTextBoxFiveFolder(object sender, EventArgs e) { PickFolder(LogTextBoxFive); }
+        private void PickLogTextBoxSevenFolder(object sender, EventArgs e) { PickFolder(LogTextBoxSeven); }
+        private void ClearLogTextBoxTwo(object sender, EventArgs e) { LogTextBoxTwo.Text = StringTable.GetString2(); }
 
         // The other tabs' actions, from their boxes.
-        private void OnLinksAltA(object sender, EventArgs e) { Converter.RunConversion(StringTable.GetString135(), SearchTextBox.Text, StringTable.GetString2()); }
-        private void OnLinksC(object sender, EventArgs e) { Converter.RunConversion(StringTable.GetString547(), StringTable.GetString2(), StringTable.GetString2()); }
+        private void OnActionButtonClick(object sender, EventArgs e) { Converter.RunConversion(StringTable.GetString135(), SearchTextBox.Text, StringTable.GetString2()); }
+        private void OnHelpButtonClick(object sender, EventArgs e) { Converter.RunConversion(StringTable.GetString547(), StringTable.GetString2(), StringTable.GetString2()); }
         private void OnLinksC2(object sender, EventArgs e) { }
-        private void OnOptionsB(object sender, EventArgs e) { Converter.RunConversion(StringTable.GetString191(), LogTextBoxSix.Text, LogTextBoxEight.Text + StringTable.GetString563() + LogTextBoxTen.Text); }
-        private void OnOptionsAltC(object sender, EventArgs e) { Converter.RunConversion(StringTable.GetString188(), LogTextBoxFive.Text, LogTextBoxSeven.Text + StringTable.GetString563() + LogTextBoxNine.Text); }
-        private void OpenTvLink(object sender, EventArgs e) { Open(LogTextBoxEight.Text); }
-        private void OpenTuLink(object sender, EventArgs e) { Open(LogTextBoxSeven.Text); }
+        private void OnHistoryButtonTwoClick(object sender, EventArgs e) { Converter.RunConversion(StringTable.GetString191(), LogTextBoxSix.Text, LogTextBoxEight.Text + StringTable.GetString563() + LogTextBoxTen.Text); }
+        private void OnHistoryButtonOneClick(object sender, EventArgs e) { Converter.RunConversion(StringTable.GetString188(), LogTextBoxFive.Text, LogTextBoxSeven.Text + StringTable.GetString563() + LogTextBoxNine.Text); }
+        private void OpenLogTextBoxEight(object sender, EventArgs e) { Open(LogTextBoxEight.Text); }
+        private void OpenLogTextBoxSeven(object sender, EventArgs e) { Open(LogTextBoxSeven.Text); }
 
         // The log tab.
         private void ClearOutput(object sender, EventArgs e) { OutputTextBox.Clear(); }
@@ -151,7 +151,7 @@ namespace App
         private void OpenHelpLink(object sender, EventArgs e) { }
         private void OpenReleaseNotes(object sender, EventArgs e) { }
         private void OpenHelpPage(object sender, EventArgs e) { }
-        private void OnEditorH(object sender, EventArgs e) { TargetHistoryComboBox.Items.Clear(); }
+        private void ClearPathHistory(object sender, EventArgs e) { TargetHistoryComboBox.Items.Clear(); }
         private void OnEditorI(object sender, EventArgs e) { }
         private void OnEditorJ(object sender, EventArgs e) { }
         private void OnEditorStart(object sender, EventArgs e) { }

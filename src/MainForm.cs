@@ -337,28 +337,28 @@ namespace App
         public MainForm()
         {
             InitializeComponent();
-            this.DropTab.DragLeave += this.MainTabEnter;
-            this.HistoryTab.DragLeave += this.SecondTabEnter;
-            this.BrowseButton.DragLeave += this.NavButton1Leave;
-            this.NavButton2.DragLeave += this.NavButton2Leave;
-            this.CopyButtonTwo.DragLeave += this.NavButton3Leave;
-            this.CopyButtonThree.DragLeave += this.NavButton4Leave;
-            this.CopyButtonFive.DragLeave += this.NavButton5Leave;
-            this.CopyButtonFour.DragLeave += this.NavButton6Leave;
-            this.ActionButton.DragLeave += this.ActionButtonLeave;
-            this.HistoryButtonTwo.DragLeave += this.ToolButton2Leave;
-            this.HistoryButtonOne.DragLeave += this.ToolButton1Leave;
-            this.PreviewLinkLabel.MouseEnter += this.TitleLabelEnter;
-            this.PreviewLinkLabel.MouseLeave += this.TitleLabelLeave;
-            this.PreviewLinkLabel.MouseDown += this.TitleLabelMouseDown;
-            this.HeaderPanel.MouseEnter += this.HeaderPanelEnter;
-            this.HeaderPanel.MouseLeave += this.HeaderPanelLeave;
-            this.FooterPanel.MouseEnter += this.FooterPanelEnter;
-            this.FooterPanel.MouseLeave += this.FooterPanelLeave;
-            this.LogPictureSeven.MouseEnter += this.LogoBoxEnter;
-            this.LogPictureSeven.MouseLeave += this.LogoBoxLeave;
-            this.LogPictureSeven.MouseDown += this.LogoBoxMouseDown;
-            this.LogPictureSeven.MouseUp += this.LogoBoxMouseUp;
+            this.DropTab.DragLeave += this.OnDropTabDragLeave;
+            this.HistoryTab.DragLeave += this.OnHistoryTabDragLeave;
+            this.BrowseButton.DragLeave += this.OnBrowseButtonDragLeave;
+            this.NavButton2.DragLeave += this.OnNavButton2DragLeave;
+            this.CopyButtonTwo.DragLeave += this.OnCopyButtonTwoDragLeave;
+            this.CopyButtonThree.DragLeave += this.OnCopyButtonThreeDragLeave;
+            this.CopyButtonFive.DragLeave += this.OnCopyButtonFiveDragLeave;
+            this.CopyButtonFour.DragLeave += this.OnCopyButtonFourDragLeave;
+            this.ActionButton.DragLeave += this.OnActionButtonDragLeave;
+            this.HistoryButtonTwo.DragLeave += this.OnHistoryButtonTwoDragLeave;
+            this.HistoryButtonOne.DragLeave += this.OnHistoryButtonOneDragLeave;
+            this.PreviewLinkLabel.MouseEnter += this.OnPreviewLinkLabelMouseEnter;
+            this.PreviewLinkLabel.MouseLeave += this.OnPreviewLinkLabelMouseLeave;
+            this.PreviewLinkLabel.MouseDown += this.OnPreviewLinkLabelMouseDown;
+            this.HeaderPanel.MouseEnter += this.OnHeaderPanelMouseEnter;
+            this.HeaderPanel.MouseLeave += this.OnHeaderPanelMouseLeave;
+            this.FooterPanel.MouseEnter += this.OnFooterPanelMouseEnter;
+            this.FooterPanel.MouseLeave += this.OnFooterPanelMouseLeave;
+            this.LogPictureSeven.MouseEnter += this.OnLogPictureSevenMouseEnter;
+            this.LogPictureSeven.MouseLeave += this.OnLogPictureSevenMouseLeave;
+            this.LogPictureSeven.MouseDown += this.OnLogPictureSevenMouseDown;
+            this.LogPictureSeven.MouseUp += this.OnLogPictureSevenMouseUp;
             this.ProcessingController = new MainFormController(this);
             this.DragDropController = new FormDropHandlers(this);
             this.ImportController = new Converter(this);
@@ -373,186 +373,186 @@ namespace App
         /// assigned before any drag event is wired up. The drop target's AllowDrop must be true for
         /// these events to fire.
         /// </summary>
-        private void RelayDragEvent01(object ba, DragEventArgs bb)
+        private void OnBrowseButtonDragOver(object sender, DragEventArgs e)
         {
-            this.DragDropController.HighlightPanelDrag(ba, bb);
+            this.DragDropController.HighlightPanelDrag(sender, e);
         }
 
-        private void RelayDragEvent02(object ba, DragEventArgs bb)
+        private void OnNavButton2DragDrop(object sender, DragEventArgs e)
         {
-            this.DragDropController.HandleDirectoryDrop(ba, bb);
+            this.DragDropController.HandleDirectoryDrop(sender, e);
         }
 
-        private void RelayDragEvent03(object ba, DragEventArgs bb)
+        private void OnNavButton2DragEnter(object sender, DragEventArgs e)
         {
-            this.DragDropController.ValidateDirectoryDragEnter(ba, bb);
+            this.DragDropController.ValidateDirectoryDragEnter(sender, e);
         }
 
-        private void DocumentLoader(object ba, DragEventArgs bb)
+        private void OnNavButton2DragOver(object sender, DragEventArgs e)
         {
-            this.DragDropController.HighlightDirectoryDrag(ba, bb);
+            this.DragDropController.HighlightDirectoryDrag(sender, e);
         }
 
-        private void RelayDragEvent05(object ba, DragEventArgs bb)
+        private void OnCopyButtonOneDragDrop(object sender, DragEventArgs e)
         {
-            this.DragDropController.HandleFileListDrop(ba, bb);
+            this.DragDropController.HandleFileListDrop(sender, e);
         }
 
-        private void RelayDragEvent06(object ba, DragEventArgs bb)
+        private void OnCopyButtonOneDragEnter(object sender, DragEventArgs e)
         {
-            this.DragDropController.ValidateImageDragEnter(ba, bb);
+            this.DragDropController.ValidateImageDragEnter(sender, e);
         }
 
         /// <summary>
         /// Forwards a plain EventArgs event, not a drag event, to the same handler object.
         /// </summary>
-        private void RelayLoadEvent(object ba, EventArgs bb)
+        private void OnCopyButtonOneDragLeave(object sender, EventArgs e)
         {
-            this.DragDropController.OnPreviewRefresh(ba, bb);
+            this.DragDropController.OnPreviewRefresh(sender, e);
         }
 
-        private void RelayDragEvent07(object ba, DragEventArgs bb)
+        private void OnCopyButtonOneDragOver(object sender, DragEventArgs e)
         {
-            this.DragDropController.HighlightImageDrag(ba, bb);
+            this.DragDropController.HighlightImageDrag(sender, e);
         }
 
-        private void RelayDragEvent08(object ba, DragEventArgs bb)
+        private void OnCopyButtonTwoDragDrop(object sender, DragEventArgs e)
         {
-            this.DragDropController.HandleAudioOutputDrop(ba, bb);
+            this.DragDropController.HandleAudioOutputDrop(sender, e);
         }
 
-        private void RelayDragEvent09(object ba, DragEventArgs bb)
+        private void OnCopyButtonTwoDragEnter(object sender, DragEventArgs e)
         {
-            this.DragDropController.ValidateCopyDragEnter(ba, bb);
+            this.DragDropController.ValidateCopyDragEnter(sender, e);
         }
 
-        private void RelayDragEvent10(object ba, DragEventArgs bb)
+        private void OnCopyButtonTwoDragOver(object sender, DragEventArgs e)
         {
-            this.DragDropController.HighlightOutputDrag(ba, bb);
+            this.DragDropController.HighlightOutputDrag(sender, e);
         }
 
-        private void RelayDragEvent11(object ba, DragEventArgs bb)
+        private void OnCopyButtonThreeDragDrop(object sender, DragEventArgs e)
         {
-            this.DragDropController.HandleOutputFolderDrop(ba, bb);
+            this.DragDropController.HandleOutputFolderDrop(sender, e);
         }
 
-        private void RelayDragEvent12(object ba, DragEventArgs bb)
+        private void OnCopyButtonThreeDragEnter(object sender, DragEventArgs e)
         {
-            this.DragDropController.ValidateEffectDrag(ba, bb);
+            this.DragDropController.ValidateEffectDrag(sender, e);
         }
 
-        private void RelayDragEvent13(object ba, DragEventArgs bb)
+        private void OnCopyButtonThreeDragOver(object sender, DragEventArgs e)
         {
-            this.DragDropController.HighlightOutputFolder(ba, bb);
+            this.DragDropController.HighlightOutputFolder(sender, e);
         }
 
-        private void RelayDragEvent14(object ba, DragEventArgs bb)
+        private void OnCopyButtonFiveDragDrop(object sender, DragEventArgs e)
         {
-            this.DragDropController.HandleFolderConvertDrop(ba, bb);
+            this.DragDropController.HandleFolderConvertDrop(sender, e);
         }
 
-        private void RelayDragEvent15(object ba, DragEventArgs bb)
+        private void OnCopyButtonFiveDragEnter(object sender, DragEventArgs e)
         {
-            this.DragDropController.ValidateConvertDrag(ba, bb);
+            this.DragDropController.ValidateConvertDrag(sender, e);
         }
 
-        private void RelayDragEvent16(object ba, DragEventArgs bb)
+        private void OnCopyButtonFiveDragOver(object sender, DragEventArgs e)
         {
-            this.DragDropController.HighlightConvertFolder(ba, bb);
+            this.DragDropController.HighlightConvertFolder(sender, e);
         }
 
-        private void RelayDragEvent17(object ba, DragEventArgs bb)
+        private void OnCopyButtonFourDragDrop(object sender, DragEventArgs e)
         {
-            this.DragDropController.HandleDirectoryConvertDrop(ba, bb);
+            this.DragDropController.HandleDirectoryConvertDrop(sender, e);
         }
 
-        private void RelayDragEvent18(object ba, DragEventArgs bb)
+        private void OnCopyButtonFourDragEnter(object sender, DragEventArgs e)
         {
-            this.DragDropController.ValidateDirectoryDrop(ba, bb);
+            this.DragDropController.ValidateDirectoryDrop(sender, e);
         }
 
-        private void RelayDragEvent19(object ba, DragEventArgs bb)
+        private void OnCopyButtonFourDragOver(object sender, DragEventArgs e)
         {
-            this.DragDropController.HighlightDirectoryTarget(ba, bb);
+            this.DragDropController.HighlightDirectoryTarget(sender, e);
         }
 
-        private void RelayDragEvent20(object ba, DragEventArgs bb)
+        private void OnActionButtonDragDrop(object sender, DragEventArgs e)
         {
-            this.DragDropController.HandleSecondaryDrop(ba, bb);
+            this.DragDropController.HandleSecondaryDrop(sender, e);
         }
 
-        private void RelayDragEvent21(object ba, DragEventArgs bb)
+        private void OnActionButtonDragEnter(object sender, DragEventArgs e)
         {
-            this.DragDropController.ValidateSecondaryDrag(ba, bb);
+            this.DragDropController.ValidateSecondaryDrag(sender, e);
         }
 
-        private void RelayDragEvent22(object ba, DragEventArgs bb)
+        private void OnActionButtonDragOver(object sender, DragEventArgs e)
         {
-            this.DragDropController.HighlightSecondaryTarget(ba, bb);
+            this.DragDropController.HighlightSecondaryTarget(sender, e);
         }
 
-        private void RelayDragEvent23(object ba, DragEventArgs bb)
+        private void OnHistoryTabDragDrop(object sender, DragEventArgs e)
         {
-            this.DragDropController.HandleSubtitleDrop(ba, bb);
+            this.DragDropController.HandleSubtitleDrop(sender, e);
         }
 
-        private void RelayDragEvent24(object ba, DragEventArgs bb)
+        private void OnHistoryTabDragEnter(object sender, DragEventArgs e)
         {
-            this.DragDropController.ValidateSubtitleDrag(ba, bb);
+            this.DragDropController.ValidateSubtitleDrag(sender, e);
         }
 
-        private void RelayDragEvent25(object ba, DragEventArgs bb)
+        private void OnHistoryTabDragOver(object sender, DragEventArgs e)
         {
-            this.DragDropController.HighlightSubtitleTarget(ba, bb);
+            this.DragDropController.HighlightSubtitleTarget(sender, e);
         }
 
-        private void RelayDragEvent26(object ba, DragEventArgs bb)
+        private void OnHistoryButtonTwoDragDrop(object sender, DragEventArgs e)
         {
-            this.DragDropController.HandleSubtitleConvert(ba, bb);
+            this.DragDropController.HandleSubtitleConvert(sender, e);
         }
 
-        private void RelayDragEvent27(object ba, DragEventArgs bb)
+        private void OnHistoryButtonTwoDragEnter(object sender, DragEventArgs e)
         {
-            this.DragDropController.ValidateSubtitleConvertDrag(ba, bb);
+            this.DragDropController.ValidateSubtitleConvertDrag(sender, e);
         }
 
-        private void RelayDragEvent28(object ba, DragEventArgs bb)
+        private void OnHistoryButtonTwoDragOver(object sender, DragEventArgs e)
         {
-            this.DragDropController.HighlightSubtitleConvert(ba, bb);
+            this.DragDropController.HighlightSubtitleConvert(sender, e);
         }
 
-        private void RelayDragEvent29(object ba, DragEventArgs bb)
+        private void OnHistoryButtonOneDragDrop(object sender, DragEventArgs e)
         {
-            this.DragDropController.HandleArchiveDrop(ba, bb);
+            this.DragDropController.HandleArchiveDrop(sender, e);
         }
 
-        private void RelayDragEvent30(object ba, DragEventArgs bb)
+        private void OnHistoryButtonOneDragEnter(object sender, DragEventArgs e)
         {
-            this.DragDropController.ValidateArchiveDrag(ba, bb);
+            this.DragDropController.ValidateArchiveDrag(sender, e);
         }
 
-        private void RelayDragEvent31(object ba, DragEventArgs bb)
+        private void OnHistoryButtonOneDragOver(object sender, DragEventArgs e)
         {
-            this.DragDropController.HighlightArchiveTarget(ba, bb);
+            this.DragDropController.HighlightArchiveTarget(sender, e);
         }
 
         /// <summary>
         /// Runs on a thread-pool thread for a BackgroundWorker. Whatever RunCommandWork does must
-        /// not touch controls directly; results go back through bb.Result or ReportProgress.
+        /// not touch controls directly; results go back through e.Result or ReportProgress.
         /// </summary>
-        private void OnWorkerDoWork(object ba, System.ComponentModel.DoWorkEventArgs bb)
+        private void OnWorkerDoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            ImportController.RunCommandWork(ba, bb);
+            ImportController.RunCommandWork(sender, e);
         }
 
         /// <summary>
-        /// Raised after the work ends, including when it is cancelled or throws. bb.Error and
-        /// bb.Cancelled must be checked before bb.Result is read, because reading Result when Error
+        /// Raised after the work ends, including when it is cancelled or throws. e.Error and
+        /// e.Cancelled must be checked before e.Result is read, because reading Result when Error
         /// is set rethrows.
         /// </summary>
-        private void OnWorkerCompleted(object ba, System.ComponentModel.RunWorkerCompletedEventArgs bb)
+        private void OnWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            ImportController.RunCommandCompleted(ba, bb);
+            ImportController.RunCommandCompleted(sender, e);
         }
 
         /// <summary>
@@ -561,7 +561,7 @@ namespace App
         /// again. Stopping the timer is also needed for a Timer tick to avoid repeated Hide and
         /// Show calls.
         /// </summary>
-        private void ShowActionButtonAndStopTimer(object ba, EventArgs bb)
+        private void ShowActionButtonAndStopTimer(object sender, EventArgs e)
         {
             this.PanelHost.Hide();
             this.ActionButton2.Show();
@@ -578,20 +578,20 @@ namespace App
         }
 
         /// <summary>
-        /// Standard Windows Forms dispose pattern: when ba is true the call comes from Dispose(),
+        /// Standard Windows Forms dispose pattern: when disposing is true the call comes from Dispose(),
         /// so the component container and everything registered in it are released. When it is
         /// false the call comes from the finalizer, and other managed objects may already be
         /// finalized, so only the base class runs. base.Dispose must run in both cases.
         /// </summary>
-        protected override void Dispose(bool ba)
+        protected override void Dispose(bool disposing)
         {
             // ComponentContainer can be null when no component registered itself with it, so the
             // null check is needed to avoid a NullReferenceException on close.
-            if (ba && (this.ComponentContainer != null))
+            if (disposing && (this.ComponentContainer != null))
             {
                 this.ComponentContainer.Dispose();
             }
-            base.Dispose(ba);
+            base.Dispose(disposing);
         }
     }
 }
