@@ -5,7 +5,7 @@ namespace App {
 		
 		private void InitializeComponent() {
 			ComponentContainer = new System.ComponentModel.Container();
-			global::System.ComponentModel.ComponentResourceManager ba = new global::System.ComponentModel.ComponentResourceManager(typeof(MainForm));
+			global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             ResultsCountLabel = new global::System.Windows.Forms.Label();
             ShowMediaCheckBox = new global::System.Windows.Forms.CheckBox();
             MainTabControl = new global::System.Windows.Forms.TabControl();
@@ -626,7 +626,7 @@ namespace App {
             ExportButton.Click += new global::System.EventHandler(this.OpenOwLink);
             CopyButtonFour.AllowDrop = true;
             CopyButtonFour.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
-            CopyButtonFour.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString68())));
+            CopyButtonFour.Image = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString68())));
             CopyButtonFour.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             CopyButtonFour.Location = new global::System.Drawing.Point(122, 200);
             CopyButtonFour.Name = App.StringTables.StringTable.GetString69();
@@ -641,7 +641,7 @@ namespace App {
             CopyButtonFour.DragOver += new global::System.Windows.Forms.DragEventHandler(this.OnCopyButtonFourDragOver);
             CopyButtonFive.AllowDrop = true;
             CopyButtonFive.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
-            CopyButtonFive.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString71())));
+            CopyButtonFive.Image = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString71())));
             CopyButtonFive.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             CopyButtonFive.Location = new global::System.Drawing.Point(22, 200);
             CopyButtonFive.Name = App.StringTables.StringTable.GetString72();
@@ -815,7 +815,7 @@ namespace App {
             OyLabel.TabIndex = 4;
             OyLabel.Text = App.StringTables.StringTable.GetString105();
             CopyButtonSix.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 9F, ((global::System.Drawing.FontStyle)((global::System.Drawing.FontStyle.Bold))));
-            CopyButtonSix.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString106())));
+            CopyButtonSix.Image = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString106())));
             CopyButtonSix.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
             CopyButtonSix.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             CopyButtonSix.Location = new global::System.Drawing.Point(530, 9);
@@ -862,7 +862,7 @@ namespace App {
             NavButton2.DragOver += new global::System.Windows.Forms.DragEventHandler(this.OnNavButton2DragOver);
             CopyButtonThree.AllowDrop = true;
             CopyButtonThree.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
-            CopyButtonThree.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString116())));
+            CopyButtonThree.Image = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString116())));
             CopyButtonThree.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             CopyButtonThree.Location = new global::System.Drawing.Point(222, 200);
             CopyButtonThree.Name = App.StringTables.StringTable.GetString117();
@@ -878,7 +878,7 @@ namespace App {
             CopyButtonThree.DragOver += new global::System.Windows.Forms.DragEventHandler(this.OnCopyButtonThreeDragOver);
             CopyButtonTwo.AllowDrop = true;
             CopyButtonTwo.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
-            CopyButtonTwo.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString120())));
+            CopyButtonTwo.Image = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString120())));
             CopyButtonTwo.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             CopyButtonTwo.Location = new global::System.Drawing.Point(322, 103);
             CopyButtonTwo.Name = App.StringTables.StringTable.GetString121();
@@ -906,7 +906,7 @@ namespace App {
             CopyButtonSeven.BackgroundImage = ((global::System.Drawing.Image)(IconResources.GetImage8()));
             CopyButtonSeven.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.None;
             CopyButtonSeven.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
-            CopyButtonSeven.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString126())));
+            CopyButtonSeven.Image = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString126())));
             CopyButtonSeven.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             CopyButtonSeven.Location = new global::System.Drawing.Point(632, 9);
             CopyButtonSeven.Name = App.StringTables.StringTable.GetString127();
@@ -971,7 +971,7 @@ namespace App {
             HelpTab.TabIndex = 3;
             HelpTab.Text = App.StringTables.StringTable.GetString135();
             HelpTab.UseVisualStyleBackColor = true;
-            HistoryButtonThree.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString136())));
+            HistoryButtonThree.Image = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString136())));
             HistoryButtonThree.Location = new global::System.Drawing.Point(547, 267);
             HistoryButtonThree.Name = App.StringTables.StringTable.GetString137();
             HistoryButtonThree.Size = new global::System.Drawing.Size(115, 35);
@@ -981,7 +981,7 @@ namespace App {
             HistoryButtonThree.UseVisualStyleBackColor = true;
             HistoryButtonThree.Click += new global::System.EventHandler(this.OnLinksC2);
             LogPictureSeven.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            LogPictureSeven.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString139())));
+            LogPictureSeven.Image = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString139())));
             LogPictureSeven.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             LogPictureSeven.Location = new global::System.Drawing.Point(531, 183);
             LogPictureSeven.Name = App.StringTables.StringTable.GetString140();
@@ -1127,8 +1127,8 @@ namespace App {
             HelpHeadingLabel.Name = App.StringTables.StringTable.GetString167();
             HelpHeadingLabel.Size = new global::System.Drawing.Size(633, 39);
             HelpHeadingLabel.TabIndex = 37;
-            HelpHeadingLabel.Text = ba.GetString(App.StringTables.StringTable.GetString168());
-            HelpButton.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString169())));
+            HelpHeadingLabel.Text = resources.GetString(App.StringTables.StringTable.GetString168());
+            HelpButton.Image = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString169())));
             HelpButton.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
             HelpButton.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             HelpButton.Location = new global::System.Drawing.Point(547, 210);
@@ -1553,7 +1553,7 @@ namespace App {
             TargetComboBox.Name = App.StringTables.StringTable.GetString248();
             TargetComboBox.Size = new global::System.Drawing.Size(135, 21);
             TargetComboBox.TabIndex = 61;
-            HintToolTip.SetToolTip(this.TargetComboBox, ba.GetString(App.StringTables.StringTable.GetString249()));
+            HintToolTip.SetToolTip(this.TargetComboBox, resources.GetString(App.StringTables.StringTable.GetString249()));
             HistoryLabelThree.AutoSize = true;
             HistoryLabelThree.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             HistoryLabelThree.Location = new global::System.Drawing.Point(326, 110);
@@ -1563,7 +1563,7 @@ namespace App {
             HistoryLabelThree.Text = App.StringTables.StringTable.GetString251();
             MainToolTip.SetToolTip(this.HistoryLabelThree, App.StringTables.StringTable.GetString244());
             FooterPanel.BackColor = global::System.Drawing.Color.Gainsboro;
-            FooterPanel.BackgroundImage = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString252())));
+            FooterPanel.BackgroundImage = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString252())));
             FooterPanel.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
             FooterPanel.Cursor = global::System.Windows.Forms.Cursors.Hand;
             FooterPanel.Location = new global::System.Drawing.Point(606, 51);
@@ -1614,7 +1614,7 @@ namespace App {
             DetailPictureThree.SizeMode = global::System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             DetailPictureThree.TabIndex = 51;
             DetailPictureThree.TabStop = false;
-            DetailPictureFour.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString263())));
+            DetailPictureFour.Image = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString263())));
             DetailPictureFour.Location = new global::System.Drawing.Point(9, 8);
             DetailPictureFour.Name = App.StringTables.StringTable.GetString264();
             DetailPictureFour.Size = new global::System.Drawing.Size(33, 31);
@@ -2015,7 +2015,7 @@ namespace App {
             FlagCheckBoxTwo.Size = new global::System.Drawing.Size(109, 17);
             FlagCheckBoxTwo.TabIndex = 3;
             FlagCheckBoxTwo.Text = App.StringTables.StringTable.GetString341();
-            HintToolTip.SetToolTip(this.FlagCheckBoxTwo, ba.GetString(App.StringTables.StringTable.GetString342()));
+            HintToolTip.SetToolTip(this.FlagCheckBoxTwo, resources.GetString(App.StringTables.StringTable.GetString342()));
             FlagCheckBoxTwo.UseVisualStyleBackColor = true;
             FlagCheckBoxOne.AutoSize = true;
             FlagCheckBoxOne.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
@@ -2334,7 +2334,7 @@ namespace App {
             SettingsTab.TabIndex = 6;
             SettingsTab.Text = App.StringTables.StringTable.GetString401();
             SettingsTab.UseVisualStyleBackColor = true;
-            DetailPictureEleven.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString402())));
+            DetailPictureEleven.Image = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString402())));
             DetailPictureEleven.Location = new global::System.Drawing.Point(8, 7);
             DetailPictureEleven.Name = App.StringTables.StringTable.GetString403();
             DetailPictureEleven.Size = new global::System.Drawing.Size(33, 31);
@@ -2407,7 +2407,7 @@ namespace App {
             AboutLabelSeven.Name = App.StringTables.StringTable.GetString417();
             AboutLabelSeven.Size = new global::System.Drawing.Size(314, 105);
             AboutLabelSeven.TabIndex = 30;
-            AboutLabelSeven.Text = ba.GetString(App.StringTables.StringTable.GetString418());
+            AboutLabelSeven.Text = resources.GetString(App.StringTables.StringTable.GetString418());
             AboutLabelFour.AutoSize = true;
             AboutLabelFour.BackColor = global::System.Drawing.Color.White;
             AboutLabelFour.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 9F);
@@ -2425,7 +2425,7 @@ namespace App {
             AboutLabelTwo.Name = App.StringTables.StringTable.GetString421();
             AboutLabelTwo.Size = new global::System.Drawing.Size(320, 120);
             AboutLabelTwo.TabIndex = 28;
-            AboutLabelTwo.Text = ba.GetString(App.StringTables.StringTable.GetString422());
+            AboutLabelTwo.Text = resources.GetString(App.StringTables.StringTable.GetString422());
             AboutLabelFive.AutoSize = true;
             AboutLabelFive.BackColor = global::System.Drawing.Color.White;
             AboutLabelFive.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 14.25F, ((global::System.Drawing.FontStyle)((global::System.Drawing.FontStyle.Bold))));
@@ -2629,7 +2629,7 @@ namespace App {
             HeaderLabel.Name = App.StringTables.StringTable.GetString466();
             HeaderLabel.Size = new global::System.Drawing.Size(536, 130);
             HeaderLabel.TabIndex = 62;
-            HeaderLabel.Text = ba.GetString(App.StringTables.StringTable.GetString467());
+            HeaderLabel.Text = resources.GetString(App.StringTables.StringTable.GetString467());
             LogPanelThree.BackColor = global::System.Drawing.Color.DarkGray;
             LogPanelThree.Location = new global::System.Drawing.Point(8, 41);
             LogPanelThree.Name = App.StringTables.StringTable.GetString468();
@@ -2702,21 +2702,21 @@ namespace App {
             HistoryLabelOne.Size = new global::System.Drawing.Size(217, 13);
             HistoryLabelOne.TabIndex = 62;
             HistoryLabelOne.Text = App.StringTables.StringTable.GetString478();
-            HistoryPicture.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString479())));
+            HistoryPicture.Image = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString479())));
             HistoryPicture.Location = new global::System.Drawing.Point(494, 52);
             HistoryPicture.Name = App.StringTables.StringTable.GetString480();
             HistoryPicture.Size = new global::System.Drawing.Size(155, 140);
             HistoryPicture.SizeMode = global::System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             HistoryPicture.TabIndex = 61;
             HistoryPicture.TabStop = false;
-            DetailPictureNine.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString481())));
+            DetailPictureNine.Image = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString481())));
             DetailPictureNine.Location = new global::System.Drawing.Point(13, 457);
             DetailPictureNine.Name = App.StringTables.StringTable.GetString482();
             DetailPictureNine.Size = new global::System.Drawing.Size(33, 31);
             DetailPictureNine.SizeMode = global::System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             DetailPictureNine.TabIndex = 60;
             DetailPictureNine.TabStop = false;
-            DetailPictureTen.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString483())));
+            DetailPictureTen.Image = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString483())));
             DetailPictureTen.Location = new global::System.Drawing.Point(8, 304);
             DetailPictureTen.Name = App.StringTables.StringTable.GetString484();
             DetailPictureTen.Size = new global::System.Drawing.Size(33, 31);
@@ -2769,7 +2769,7 @@ namespace App {
             OutputHintLabel.Name = App.StringTables.StringTable.GetString493();
             OutputHintLabel.Size = new global::System.Drawing.Size(462, 45);
             OutputHintLabel.TabIndex = 19;
-            OutputHintLabel.Text = ba.GetString(App.StringTables.StringTable.GetString494());
+            OutputHintLabel.Text = resources.GetString(App.StringTables.StringTable.GetString494());
             OutputHintLabel.TextAlign = global::System.Drawing.ContentAlignment.TopCenter;
             HelpSectionLabelOne.AutoSize = true;
             HelpSectionLabelOne.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
@@ -2793,7 +2793,7 @@ namespace App {
             VersionLabel.Name = App.StringTables.StringTable.GetString499();
             VersionLabel.Size = new global::System.Drawing.Size(371, 52);
             VersionLabel.TabIndex = 15;
-            VersionLabel.Text = ba.GetString(App.StringTables.StringTable.GetString500());
+            VersionLabel.Text = resources.GetString(App.StringTables.StringTable.GetString500());
             TitleLabel.AutoSize = true;
             TitleLabel.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
             TitleLabel.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
@@ -2835,7 +2835,7 @@ namespace App {
             CopyrightLabel.TabIndex = 9;
             CopyrightLabel.Text = App.StringTables.StringTable.GetString509();
             ResultsPictureBox.Cursor = global::System.Windows.Forms.Cursors.Hand;
-            ResultsPictureBox.Image = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString510())));
+            ResultsPictureBox.Image = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString510())));
             ResultsPictureBox.Location = new global::System.Drawing.Point(14, 231);
             ResultsPictureBox.Name = App.StringTables.StringTable.GetString511();
             ResultsPictureBox.Size = new global::System.Drawing.Size(147, 47);
@@ -2952,7 +2952,7 @@ namespace App {
             searchWorker.DoWork += new global::System.ComponentModel.DoWorkEventHandler(OnProcessingSecondaryDoWork);
             searchWorker.RunWorkerCompleted += new global::System.ComponentModel.RunWorkerCompletedEventHandler(OnProcessingSecondaryCompleted);
             HelpPanel.BackColor = global::System.Drawing.Color.Black; 
-            HelpPanel.BackgroundImage = ((global::System.Drawing.Image)(ba.GetObject(App.StringTables.StringTable.GetString523())));
+            HelpPanel.BackgroundImage = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString523())));
             HelpPanel.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
             HelpPanel.Location = new global::System.Drawing.Point(174, 0);
             HelpPanel.Name = App.StringTables.StringTable.GetString524();
@@ -3067,7 +3067,7 @@ namespace App {
             DoubleBuffered = true;
             Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
             FormBorderStyle = global::System.Windows.Forms.FormBorderStyle.FixedDialog;
-            Icon = ((global::System.Drawing.Icon)(ba.GetObject(App.StringTables.StringTable.GetString9())));
+            Icon = ((global::System.Drawing.Icon)(resources.GetObject(App.StringTables.StringTable.GetString9())));
             KeyPreview = true;
             MaximizeBox = false;
             Name = App.StringTables.StringTable.GetString534();
