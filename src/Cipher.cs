@@ -75,12 +75,12 @@ namespace App
       /// Uses the shared key with a caller-supplied IV; no IV is stored in the output, so the
       /// caller must keep it for decryption.
       /// </summary>
-      public static Byte[] EncryptBytesWithKey(Byte[] data, Byte[] iv)
+      public static Byte[] EncryptBytesWithIv(Byte[] data, Byte[] iv)
       {
          return EncryptBytesWithKeyAndIv(data, aes.Key, iv);
       }
 
-      public static Byte[] DecryptBytesWithKey(Byte[] data, Byte[] iv)
+      public static Byte[] DecryptBytesWithIv(Byte[] data, Byte[] iv)
       {
          return DecryptBytesWithKeyAndIv(data, aes.Key, iv);
       }
@@ -121,14 +121,14 @@ namespace App
       [Obsolete("Decrypt(string) has been made obsolete. Please use the DecryptString(string).")]
       public static string DecryptStringLegacy(string text)
       {
-         return DecryptString2(text);
+         return DecryptString(text);
       }
 
       /// <summary>
       /// Throws FormatException on non-Base64 input and CryptographicException on wrong key or
       /// damaged padding.
       /// </summary>
-      public static string DecryptString2(string text)
+      public static string DecryptString(string text)
       {
          return DecryptToString(Convert.FromBase64String(text));
       }
@@ -139,14 +139,14 @@ namespace App
          return utf8.GetString(plain, 0, plain.Length);
       }
 
-      public static string EncryptStringWithKey(string text, byte[] iv)
+      public static string EncryptStringWithIv(string text, byte[] iv)
       {
-         return Convert.ToBase64String(EncryptBytesWithKey(utf8.GetBytes(text), iv));
+         return Convert.ToBase64String(EncryptBytesWithIv(utf8.GetBytes(text), iv));
       }
 
-      public static string DecryptStringWithKey(string text, byte[] iv)
+      public static string DecryptStringWithIv(string text, byte[] iv)
       {
-         byte[] plain = DecryptBytesWithKey(Convert.FromBase64String(text), iv);
+         byte[] plain = DecryptBytesWithIv(Convert.FromBase64String(text), iv);
          return utf8.GetString(plain, 0, plain.Length);
       }
 

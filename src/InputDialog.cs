@@ -25,9 +25,9 @@ namespace App
 		/// This overload only records the owner for later instances. It builds no controls, so it
 		/// must run before the parameterless constructor is used.
 		/// </summary>
-		public InputDialog(MainForm k)
+		public InputDialog(MainForm owner)
 		{
-			InputDialog.ownerForm = k;
+			InputDialog.ownerForm = owner;
 		}
 
 		public InputDialog()
@@ -38,7 +38,7 @@ namespace App
 			base.Location = new Point(InputDialog.ownerForm.Location.X + 200, InputDialog.ownerForm.Location.Y + 200);
 		}
 
-		private void OkButtonClick(object k, EventArgs l)
+		private void OkButtonClick(object sender, EventArgs e)
 		{
 			// Value is updated only on OK. Cancel leaves whatever was stored before.
 			this.Value = this.passwordTextBox.Text;
@@ -47,18 +47,18 @@ namespace App
 			base.DialogResult = DialogResult.OK;
 		}
 
-		private void CancelButtonClick(object k, EventArgs l)
+		private void CancelButtonClick(object sender, EventArgs e)
 		{
 			base.DialogResult = DialogResult.Cancel;
 		}
 
-		protected override void Dispose(bool k)
+		protected override void Dispose(bool disposing)
 		{
-			if (k && this.components != null)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
-			base.Dispose(k);
+			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent()

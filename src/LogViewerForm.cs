@@ -37,8 +37,7 @@ namespace App
          // Offsets the window 30 pixels right and down from the owner.
          Location = new Point(owner.Location.X + 30, owner.Location.Y + 30);
          ContextMenu menu = new ContextMenu();
-         MenuItem copyItem = new MenuItem();
-         copyItem = new MenuItem(StringTables.StringTable.GetString1());
+         MenuItem copyItem = new MenuItem(StringTables.StringTable.GetString1());
          copyItem.Click += new EventHandler(this.CopySelection);
          menu.MenuItems.Add(copyItem);
          outputTextBox.ContextMenu = menu;

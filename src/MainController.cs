@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
-using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using App.StringTables;
@@ -60,7 +59,7 @@ namespace App
                 mainForm.CopyButtonSeven.Visible = true;
                 mainForm.CopyButtonFive.Enabled = true;
                 mainForm.CopyButtonFour.Enabled = true;
-                mainForm.CopyButtonOne.Image = (Image)ImageResources.GetImage5();
+                mainForm.CopyButtonOne.Image = ImageResources.GetImage5();
                 mainForm.CopyButtonOne.Text = StringTable.GetString132();
                 mainForm.OxLabel.Text = StringTable.GetString762();
                 // The label and combo move back to y 75/72 here and up to 60/55 in the second
@@ -89,7 +88,7 @@ namespace App
                 mainForm.CopyButtonSeven.Visible = false;
                 mainForm.CopyButtonFive.Enabled = false;
                 mainForm.CopyButtonFour.Enabled = false;
-                mainForm.CopyButtonOne.Image = (Image)ImageResources.GetImage16();
+                mainForm.CopyButtonOne.Image = ImageResources.GetImage16();
                 mainForm.CopyButtonOne.Text = StringTable.GetString685();
                 mainForm.OxLabel.Text = StringTable.GetString763();
                 mainForm.OxLabel.Location = new Point(14, 60);
@@ -481,9 +480,7 @@ namespace App
 
         internal void CopyOutputToClipboard(object sender, EventArgs e)
         {
-            StringBuilder stringBuilder = new StringBuilder();
-            stringBuilder.Append(mainForm.PreviewLinkLabel.Text);
-            Clipboard.SetText(stringBuilder.ToString());
+            Clipboard.SetText(mainForm.PreviewLinkLabel.Text);
             MessageBox.Show(StringTable.GetString783(), StringTable.GetString535(), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
@@ -781,11 +778,11 @@ namespace App
             }
 
             processesByName = Process.GetProcessesByName(StringTable.GetString797());
-            foreach (var process2 in processesByName)
+            foreach (var process in processesByName)
             {
                 try
                 {
-                    process2.Kill();
+                    process.Kill();
                 }
                 catch
                 {
@@ -803,8 +800,7 @@ namespace App
 
         internal void ShowLogViewer(object sender, EventArgs e)
         {
-            LogViewerForm v = new LogViewerForm();
-            v.Show();
+            new LogViewerForm().Show();
         }
 
         /// <summary>

@@ -47,24 +47,24 @@ namespace App
 			// same result as a nonzero exit code.
 			return succeeded;
 		}
-		private void OnOutputReceived(object k, DataReceivedEventArgs l)
+		private void OnOutputReceived(object sender, DataReceivedEventArgs e)
 		{
 			// A null line marks end of stream and is not stored.
-			if (l.Data != null)
+			if (e.Data != null)
 			{
 				lock (this.outputLines)
 				{
-					this.outputLines.Add(l.Data);
+					this.outputLines.Add(e.Data);
 				}
 			}
 		}
-		private void OnErrorReceived(object k, DataReceivedEventArgs l)
+		private void OnErrorReceived(object sender, DataReceivedEventArgs e)
 		{
-			if (l.Data != null)
+			if (e.Data != null)
 			{
 				lock (this.outputLines)
 				{
-					this.outputLines.Add(l.Data);
+					this.outputLines.Add(e.Data);
 				}
 			}
 		}

@@ -29,7 +29,7 @@ namespace App.Tests
         [Fact]
         public void CipherRoundTripsTextBytesAndValues()
         {
-            Assert.Equal("déjà vu", Cipher.DecryptString2(Cipher.EncryptString("déjà vu")));
+            Assert.Equal("déjà vu", Cipher.DecryptString(Cipher.EncryptString("déjà vu")));
             Assert.Equal(new byte[] { 1, 2, 3, 4 }, Cipher.DecryptBytes(Cipher.EncryptBytes(new byte[] { 1, 2, 3, 4 })));
             Assert.Equal(-42, Cipher.DecryptInt(Cipher.EncryptInt(-42)));
             Assert.NotEqual(Cipher.EncryptString("same"), Cipher.EncryptString("same"));
@@ -40,7 +40,7 @@ namespace App.Tests
         public void CipherRefusesShortInputAndTextThatIsNotBase64()
         {
             Assert.ThrowsAny<ArgumentException>(() => Cipher.DecryptBytes(new byte[5]));
-            Assert.Throws<FormatException>(() => Cipher.DecryptString2("not base64!"));
+            Assert.Throws<FormatException>(() => Cipher.DecryptString("not base64!"));
         }
 
         [Fact]
