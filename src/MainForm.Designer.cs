@@ -979,7 +979,7 @@ namespace App {
             HistoryButtonThree.Text = App.StringTables.StringTable.GetString138();
             HistoryButtonThree.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageBeforeText;
             HistoryButtonThree.UseVisualStyleBackColor = true;
-            HistoryButtonThree.Click += new global::System.EventHandler(this.OnLinksC2);
+            HistoryButtonThree.Click += new global::System.EventHandler(this.OnHistoryButtonThreeClick);
             LogPictureSeven.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             LogPictureSeven.Image = ((global::System.Drawing.Image)(resources.GetObject(App.StringTables.StringTable.GetString139())));
             LogPictureSeven.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
@@ -1577,7 +1577,7 @@ namespace App {
             LogButtonFive.TabIndex = 58;
             LogButtonFive.Text = App.StringTables.StringTable.GetString255();
             LogButtonFive.UseVisualStyleBackColor = true;
-            LogButtonFive.Click += new global::System.EventHandler(this.OnEditorXo);
+            LogButtonFive.Click += new global::System.EventHandler(this.OnLogButtonFiveClick);
             LogButtonOne.Location = new global::System.Drawing.Point(539, 11);
             LogButtonOne.Name = App.StringTables.StringTable.GetString256();
             LogButtonOne.Size = new global::System.Drawing.Size(101, 23);
@@ -1652,7 +1652,7 @@ namespace App {
             DetailButtonFour.TabIndex = 45;
             DetailButtonFour.Text = App.StringTables.StringTable.GetString271();
             DetailButtonFour.UseVisualStyleBackColor = true;
-            DetailButtonFour.Click += new global::System.EventHandler(this.OnEditorStart);
+            DetailButtonFour.Click += new global::System.EventHandler(this.OnDetailButtonFourClick);
             DetailLabelEleven.AutoSize = true;
             DetailLabelEleven.ForeColor = global::System.Drawing.SystemColors.ControlDarkDark;
             DetailLabelEleven.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
@@ -1691,7 +1691,7 @@ namespace App {
             ScaleCheckBox.Text = App.StringTables.StringTable.GetString280();
             HintToolTip.SetToolTip(this.ScaleCheckBox, App.StringTables.StringTable.GetString281());
             ScaleCheckBox.UseVisualStyleBackColor = true;
-            ScaleCheckBox.CheckedChanged += new global::System.EventHandler(this.OnEditorJ);
+            ScaleCheckBox.CheckedChanged += new global::System.EventHandler(this.OnScaleCheckBoxCheckedChanged);
             ExportInfoLabelOne.AutoSize = true;
             ExportInfoLabelOne.Font = new global::System.Drawing.Font(StringTables.StringTable.GetString6(), 8.25F);
             ExportInfoLabelOne.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
@@ -1889,7 +1889,7 @@ namespace App {
             SmoothCheckBox.Text = App.StringTables.StringTable.GetString317();
             HintToolTip.SetToolTip(this.SmoothCheckBox, App.StringTables.StringTable.GetString318());
             SmoothCheckBox.UseVisualStyleBackColor = true;
-            SmoothCheckBox.CheckedChanged += new global::System.EventHandler(this.OnEditorI);
+            SmoothCheckBox.CheckedChanged += new global::System.EventHandler(this.OnSmoothCheckBoxCheckedChanged);
             DetailTabTwo.BackColor = global::System.Drawing.Color.White;
             DetailTabTwo.Controls.Add(LogCheckBoxFour);
             DetailTabTwo.Controls.Add(LogCheckBoxTwo);

@@ -119,7 +119,7 @@ namespace App
         // The other tabs' actions, from their boxes.
         private void OnActionButtonClick(object sender, EventArgs e) { Converter.RunConversion(StringTable.GetString135(), SearchTextBox.Text, StringTable.GetString2()); }
         private void OnHelpButtonClick(object sender, EventArgs e) { Converter.RunConversion(StringTable.GetString547(), StringTable.GetString2(), StringTable.GetString2()); }
-        private void OnLinksC2(object sender, EventArgs e) { }
+        private void OnHistoryButtonThreeClick(object sender, EventArgs e) { }
         private void OnHistoryButtonTwoClick(object sender, EventArgs e) { Converter.RunConversion(StringTable.GetString191(), LogTextBoxSix.Text, LogTextBoxEight.Text + StringTable.GetString563() + LogTextBoxTen.Text); }
         private void OnHistoryButtonOneClick(object sender, EventArgs e) { Converter.RunConversion(StringTable.GetString188(), LogTextBoxFive.Text, LogTextBoxSeven.Text + StringTable.GetString563() + LogTextBoxNine.Text); }
         private void OpenLogTextBoxEight(object sender, EventArgs e) { Open(LogTextBoxEight.Text); }
@@ -152,10 +152,10 @@ namespace App
         private void OpenReleaseNotes(object sender, EventArgs e) { }
         private void OpenHelpPage(object sender, EventArgs e) { }
         private void ClearPathHistory(object sender, EventArgs e) { TargetHistoryComboBox.Items.Clear(); }
-        private void OnEditorI(object sender, EventArgs e) { }
-        private void OnEditorJ(object sender, EventArgs e) { }
-        private void OnEditorStart(object sender, EventArgs e) { }
-        private void OnEditorXo(object sender, EventArgs e) { }
+        private void OnSmoothCheckBoxCheckedChanged(object sender, EventArgs e) { }
+        private void OnScaleCheckBoxCheckedChanged(object sender, EventArgs e) { }
+        private void OnDetailButtonFourClick(object sender, EventArgs e) { }
+        private void OnLogButtonFiveClick(object sender, EventArgs e) { }
         private void OnFormClosedProcessing(object sender, FormClosedEventArgs e) { }
 
         /// <summary>
